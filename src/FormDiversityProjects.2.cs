@@ -1,7 +1,6 @@
 using DiversityWorkbench;
 using System.Data.Common;
 using System.Windows.Forms;
-using DiversityProjects.UserControls;
 
 namespace DiversityProjects
 {

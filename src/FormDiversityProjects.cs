@@ -1,7 +1,5 @@
 using DiversityWorkbench;
-using DiversityWorkbench.Data;
 using DiversityWorkbench.Forms;
-using DiversityWorkbench.Settings;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,0 +1,95 @@
+using Microsoft.Data.Sqlite;
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace DiversityProjects.Tests
+{
+    /// <summary>
+    /// A new database file that the program connects to; with the schema unless told otherwise.
+    /// </summary>
+    sealed class TestDatabase : IDisposable
+    {
+        public readonly string FilePath = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".sqlite");
+
+        public TestDatabase(bool WithSchema = true)
+        {
+            Properties.Settings.Default["DiversityProjects_TestConnectionString"] = "Data Source=" + this.FilePath;
+            if (WithSchema)
+                this.Execute(new StreamReader(typeof(FormDiversityProjects).Assembly.GetManifestResourceStream("DiversityProjects.sql")).ReadToEnd());
+        }
+
+        public void Execute(string Sql)
+        {
+            using (SqliteConnection c = new SqliteConnection("Data Source=" + this.FilePath))
+            {
+                c.Open();
+                new SqliteCommand(Sql, c).ExecuteNonQuery();
+            }
+        }
+
+        public object Scalar(string Sql)
+        {
+            using (SqliteConnection c = new SqliteConnection("Data Source=" + this.FilePath))
+            {
+                c.Open();
+                return new SqliteCommand(Sql, c).ExecuteScalar();
+            }
+        }
+
+        public void Dispose()
+        {
+            SqliteConnection.ClearAllPools();
+            File.Delete(this.FilePath);
+        }
+    }
+
+    static class Ui
+    {
+        /// <summary>A private member (field or property) of a form, as the program holds it.</summary>
+        public static T Get<T>(this object Owner, string Name)
+        {
+            Type t = Owner.GetType();
+            FieldInfo f = t.GetField(Name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            if (f != null) return (T)f.GetValue(Owner);
+            return (T)t.GetProperty(Name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(Owner);
+        }
+
+        /// <summary>
+        /// Answers the next modal dialog of type T: Fill runs on it, then it closes with Result.
+        /// </summary>
+        public static void Answer<T>(Action<T> Fill, DialogResult Result = DialogResult.OK) where T : Form
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                T f = Application.OpenForms.OfType<T>().LastOrDefault(x => x.Visible && x.Modal);
+                if (f == null) return;
+                timer.Stop();
+                timer.Dispose();
+                Fill?.Invoke(f);
+                f.DialogResult = Result;
+            };
+            timer.Start();
+        }
+
+        /// <summary>Answers the next text dialog with Text.</summary>
+        public static void AnswerText(string Text, DialogResult Result = DialogResult.OK)
+        {
+            Answer<DiversityWorkbench.Forms.FormGetString>(f => f.Controls.OfType<TextBox>().First().Text = Text, Result);
+        }
+
+        /// <summary>Opens the main window on the test database.</summary>
+        public static FormDiversityProjects OpenMainWindow()
+        {
+            FormDiversityProjects f = new FormDiversityProjects();
+            f.Show();
+            Application.DoEvents();
+            return f;
+        }
+    }
+}
