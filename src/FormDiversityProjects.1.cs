@@ -947,6 +947,7 @@ namespace DiversityProjects
             this.projectIdentifierTableAdapter.Fill(this.dataSetDiversityProjects.ProjectIdentifier, iProjectID);
             this.projectArchiveTableAdapter.Fill(this.dataSetDiversityProjects.ProjectArchive, iProjectID);
             this.projectArchiveIdentifierTableAdapter.Fill(this.dataSetDiversityProjects.ProjectArchiveIdentifier, iProjectID);
+            this.BuildProjectSettingTree();
         }
 
         /// <summary>
@@ -956,7 +957,6 @@ namespace DiversityProjects
         {
             try
             {
-                this.Validate();
                 foreach (BindingSource b in new BindingSource[] { this.projectSettingBindingSource, this.projectResourceBindingSource, this.projectReferenceBindingSource,
                     this.projectDescriptorBindingSource, this.projectIdentifierBindingSource, this.projectArchiveBindingSource, this.projectArchiveIdentifierBindingSource })
                     b.EndEdit();
@@ -1208,21 +1208,77 @@ namespace DiversityProjects
         private void xGA1024X768ToolStripMenuItem_Click(object sender, EventArgs e)
         {
         }
+        #region Settings
+
+        /// <summary>
+        /// The project's settings with their ancestors, as "DisplayText: Value".
+        /// </summary>
+        private void BuildProjectSettingTree()
+        {
+            this.treeViewProjectSettings.Nodes.Clear();
+            if (this.ProjectID == null) return;
+            new Setting().BuildHierarchyTree(ref this.treeViewProjectSettings, this.ProjectID, false);
+            this.treeViewProjectSettings.ExpandAll();
+        }
+
+        /// <summary>
+        /// Gives the project the setting with this value, or changes the value it has.
+        /// </summary>
+        private void SetProjectSetting(int SettingID, object Value)
+        {
+            DataTable t = this.dataSetDiversityProjects.ProjectSetting;
+            DataRow r = t.Rows.Find(new object[] { this.ProjectID, SettingID });
+            if (r == null)
+                t.Rows.Add(this.ProjectID, SettingID, Value);
+            else
+                r["Value"] = Value;
+            this.projectSettingTableAdapter.Update(t);
+            this.BuildProjectSettingTree();
+        }
+
         private void toolStripButtonSettingAdd_Click(object sender, EventArgs e)
         {
+            if (this.ProjectID == null) return;
+            FormSettings f = new FormSettings(this.ProjectID, null);
+            if (f.ShowDialog() != DialogResult.OK || f.SelectedSettingID() == null) return;
+            DataRow r = this.dataSetDiversityProjects.ProjectSetting.Rows.Find(new object[] { this.ProjectID, f.SelectedSettingID() });
+            DiversityWorkbench.Forms.FormGetString g = new DiversityWorkbench.Forms.FormGetString("Value", "Please enter the value of the setting", r == null ? "" : r["Value"].ToString(), null);
+            if (g.ShowDialog() == DialogResult.OK)
+                this.SetProjectSetting((int)f.SelectedSettingID(), g.String);
         }
 
         private void toolStripButtonSettingCopy_Click(object sender, EventArgs e)
         {
+            if (this.ProjectID == null) return;
+            DataTable dtProjects = this.dataSetDiversityProjects.Project.Clone();
+            foreach (DataRow p in this.dataSetDiversityProjects.Project.Select("ProjectID <> " + this.ProjectID, "Project"))
+                dtProjects.ImportRow(p);
+            FormSettings f = new FormSettings(null, dtProjects);
+            if (f.ShowDialog() != DialogResult.OK || f.SelectedProjectID() == null || f.SelectedSettingID() == null) return;
+            DataTable dtOther = this.dataSetDiversityProjects.ProjectSetting.Clone();
+            this.projectSettingTableAdapter.Fill(dtOther, (int)f.SelectedProjectID());
+            DataRow r = dtOther.Rows.Find(new object[] { f.SelectedProjectID(), f.SelectedSettingID() });
+            if (r != null)
+                this.SetProjectSetting((int)f.SelectedSettingID(), r["Value"]);
         }
 
         private void toolStripButtonSettingRemove_Click(object sender, EventArgs e)
         {
+            if (this.treeViewProjectSettings.SelectedNode == null) return;
+            DataRow r = this.dataSetDiversityProjects.ProjectSetting.Rows.Find(new object[] { this.ProjectID, ((DataRow)this.treeViewProjectSettings.SelectedNode.Tag)["SettingID"] });
+            if (r == null) return;
+            r.Delete();
+            this.projectSettingTableAdapter.Update(this.dataSetDiversityProjects.ProjectSetting);
+            this.BuildProjectSettingTree();
         }
 
         private void toolStripButtonSettingsEdit_Click(object sender, EventArgs e)
         {
+            new FormSettings(null, null).ShowDialog();
+            this.BuildProjectSettingTree();
         }
+
+        #endregion
 
         #endregion
     }

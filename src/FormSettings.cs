@@ -37,9 +37,9 @@ namespace DiversityProjects
             if (DtProjects != null)
             {
                 this.listBoxProjects.Visible = true;
-                this.listBoxProjects.DataSource = DtProjects;
                 this.listBoxProjects.DisplayMember = "Project";
                 this.listBoxProjects.ValueMember = "ProjectID";
+                this.listBoxProjects.DataSource = DtProjects;
 
                 this.toolStripSettings.Visible = false;
                 this.userControlDialogPanel.Visible = true;
@@ -128,7 +128,6 @@ namespace DiversityProjects
         /// </summary>
         private bool MarkTreeNode(int SettingID, TreeNode N)
         {
-            foreach (TreeNode nn in N.Nodes)
             {
                 DataRow R = (DataRow)N.Tag;
                 if (!R["SettingID"].Equals(DBNull.Value)

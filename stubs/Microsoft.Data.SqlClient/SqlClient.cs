@@ -48,6 +48,9 @@ namespace Microsoft.Data.SqlClient
             SourceColumnNullMapping = sourceColumnNullMapping;
             if (value != null) Value = value;
         }
+
+        /// <summary>SqliteParameter keeps no row version of its own; the adapter's original values need it.</summary>
+        public override DataRowVersion SourceVersion { get; set; }
     }
 
     public class SqlDataAdapter : DbDataAdapter

@@ -59,6 +59,27 @@ namespace DiversityProjects.Tests
             return (T)t.GetProperty(Name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(Owner);
         }
 
+        /// <summary>Runs a private handler of a form, as its control's event would.</summary>
+        public static void Call(this object Owner, string Handler)
+        {
+            Owner.GetType().GetMethod(Handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Owner, new object[] { null, EventArgs.Empty });
+        }
+
+        /// <summary>The node with this text, searched through the whole tree.</summary>
+        public static TreeNode Node(this TreeView Tree, string Text)
+        {
+            return Nodes(Tree.Nodes).First(n => n.Text == Text);
+        }
+
+        public static System.Collections.Generic.IEnumerable<TreeNode> Nodes(TreeNodeCollection Nodes)
+        {
+            foreach (TreeNode n in Nodes)
+            {
+                yield return n;
+                foreach (TreeNode c in Ui.Nodes(n.Nodes)) yield return c;
+            }
+        }
+
         /// <summary>
         /// Answers the next modal dialog of type T: Fill runs on it, then it closes with Result.
         /// </summary>
