@@ -19,6 +19,7 @@ namespace DiversityProjects
         public FormDiversityProjects()
         {
             this.InitializeComponent();
+            this.InitReferences();
             DiversityWorkbench.Database.ConnectionString = Properties.Settings.Default.DiversityProjects_TestConnectionString;
         }
 
@@ -915,6 +916,7 @@ namespace DiversityProjects
                 this.language_EnumTableAdapter.Fill(this.dataSetDiversityProjects.Language_Enum);
                 this.projectDescriptorElementTableAdapter.Fill(this.dataSetDiversityProjects.ProjectDescriptorElement);
                 this.projectIdentifierTypeTableAdapter.Fill(this.dataSetDiversityProjects.ProjectIdentifierType);
+                new DataSetDiversityProjectsTableAdapters.ProjectReferenceType_EnumTableAdapter().Fill(this.dataSetDiversityProjects.ProjectReferenceType_Enum);
                 this.projectTableAdapter.Fill(this.dataSetDiversityProjects.Project);
                 this.updateToolStripMenuItem.Visible = false;
                 this.FillProject();
@@ -995,6 +997,141 @@ namespace DiversityProjects
 
         #endregion
 
+        #region References
+
+        /// <summary>
+        /// References of type 'Citation' cite the project data and stand in listBoxCitations; the
+        /// binding source, with the details, holds the other references.
+        /// </summary>
+        private void InitReferences()
+        {
+            this.projectReferenceBindingSource.Filter = "ReferenceType IS NULL OR ReferenceType <> 'Citation'";
+            this.listBoxCitations.DisplayMember = "ReferenceTitle";
+            this.listBoxCitations.ValueMember = "ID";
+            this.listBoxCitations.DataSource = new DataView(this.dataSetDiversityProjects.ProjectReference, "ReferenceType = 'Citation'", "ReferenceTitle", DataViewRowState.CurrentRows);
+            this.userControlModuleRelatedEntryReference.BindToSource(this.projectReferenceBindingSource, "ReferenceTitle", "ReferenceURI");
+            this.EnableReferenceButtons();
+        }
+
+        private void EnableReferenceButtons()
+        {
+            bool bCitation = this.listBoxCitations.SelectedIndex > -1;
+            bool bReference = this.projectReferenceBindingSource.Current != null;
+            this.toolStripButtonCitationDelete.Enabled = bCitation;
+            this.toolStripButtonCitationToReference.Enabled = bCitation;
+            this.toolStripButtonReferenceDelete.Enabled = bReference;
+            this.toolStripButtonReferenceToCitation.Enabled = bReference;
+            this.tableLayoutPanelReference.Enabled = bReference;
+        }
+
+        /// <summary>
+        /// Adds a reference or citation of the project with the title asked for; none when cancelled or empty.
+        /// </summary>
+        private DataRow AddReference(string Title, string Message, object ReferenceType)
+        {
+            DiversityWorkbench.Forms.FormGetString f = new DiversityWorkbench.Forms.FormGetString(Title, Message, "", null);
+            if (this.ProjectID == null || f.ShowDialog() != DialogResult.OK || f.String.Length == 0) return null;
+            DataRow r = this.dataSetDiversityProjects.ProjectReference.Rows.Add(null, this.ProjectID, f.String);
+            r["ReferenceType"] = ReferenceType;
+            this.projectReferenceTableAdapter.Update(this.dataSetDiversityProjects.ProjectReference);
+            return r;
+        }
+
+        /// <summary>
+        /// Deletes the row or changes its type, and saves.
+        /// </summary>
+        private void ChangeReference(DataRowView Row, object ReferenceType, bool Delete)
+        {
+            if (Row == null) return;
+            if (Delete)
+                Row.Row.Delete();
+            else
+                Row.Row["ReferenceType"] = ReferenceType;
+            this.projectReferenceTableAdapter.Update(this.dataSetDiversityProjects.ProjectReference);
+            this.EnableReferenceButtons();
+        }
+
+        private void toolStripButtonReferenceNew_Click(object sender, EventArgs e)
+        {
+            DataRow r = this.AddReference("New reference", "Please enter the title of the reference", DBNull.Value);
+            if (r != null)
+                this.projectReferenceBindingSource.Position = this.projectReferenceBindingSource.Find("ID", r["ID"]);
+        }
+
+        private void toolStripButtonReferenceDelete_Click(object sender, EventArgs e)
+        {
+            this.ChangeReference(this.projectReferenceBindingSource.Current as DataRowView, null, true);
+        }
+
+        private void listBoxReference_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            this.EnableReferenceButtons();
+            DataRowView r = this.projectReferenceBindingSource.Current as DataRowView;
+            this.ShowReferenceTypeCitation(r == null ? "" : r["ReferenceType"].ToString());
+        }
+
+        private void comboBoxReferenceType_DropDown(object sender, EventArgs e)
+        {
+            if (this.comboBoxReferenceType.Items.Count > 0) return;
+            foreach (DataRow r in this.dataSetDiversityProjects.ProjectReferenceType_Enum.Select("", "Code"))
+                this.comboBoxReferenceType.Items.Add(r["Code"].ToString());
+        }
+
+        private void comboBoxReferenceType_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            this.ShowReferenceTypeCitation(this.comboBoxReferenceType.Text);
+        }
+
+        /// <summary>
+        /// Shows the citation pattern of the reference type; hidden for a type without one.
+        /// </summary>
+        private void ShowReferenceTypeCitation(string ReferenceType)
+        {
+            DataRow r = this.dataSetDiversityProjects.ProjectReferenceType_Enum.Rows.Find(ReferenceType);
+            this.labelReferenceTypeDependentCitation.Text = r == null ? "" : r["Description"].ToString();
+            this.labelReferenceTypeDependentCitation.Visible = this.labelReferenceTypeDependentCitation.Text.Length > 0;
+        }
+
+        private void listBoxCitations_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            this.EnableReferenceButtons();
+        }
+
+        private void toolStripButtonCitationAdd_Click(object sender, EventArgs e)
+        {
+            DataRow r = this.AddReference("New citation", "Please enter the citation of the project data", "Citation");
+            if (r != null)
+                this.listBoxCitations.SelectedValue = r["ID"];
+        }
+
+        private void toolStripButtonCitationDelete_Click(object sender, EventArgs e)
+        {
+            this.ChangeReference(this.listBoxCitations.SelectedItem as DataRowView, null, true);
+        }
+
+        private void toolStripButtonCitationToReference_Click(object sender, EventArgs e)
+        {
+            this.ChangeReference(this.listBoxCitations.SelectedItem as DataRowView, DBNull.Value, false);
+        }
+
+        private void toolStripButtonReferenceToCitation_Click(object sender, EventArgs e)
+        {
+            this.ChangeReference(this.projectReferenceBindingSource.Current as DataRowView, "Citation", false);
+        }
+
+        private void buttonReferenceUri_Click(object sender, EventArgs e)
+        {
+            DataRowView r = this.projectReferenceBindingSource.Current as DataRowView;
+            if (r == null) return;
+            DiversityWorkbench.Forms.FormGetString f = new DiversityWorkbench.Forms.FormGetString("URI", "Please enter the URL of the reference", r["URI"].ToString(), null);
+            if (f.ShowDialog() != DialogResult.OK) return;
+            r["URI"] = f.String;
+            this.projectReferenceBindingSource.EndEdit();
+            this.projectReferenceTableAdapter.Update(this.dataSetDiversityProjects.ProjectReference);
+        }
+
+        #endregion
+
         #region Handlers
 
         private void applicationsToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1021,10 +1158,6 @@ namespace DiversityProjects
         {
         }
 
-        private void buttonReferenceUri_Click(object sender, EventArgs e)
-        {
-        }
-
         private void buttonResourceLicense_Click(object sender, EventArgs e)
         {
         }
@@ -1046,14 +1179,6 @@ namespace DiversityProjects
         }
 
         private void comboBoxDescriptorElement_SelectedIndexChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void comboBoxReferenceType_DropDown(object sender, EventArgs e)
-        {
-        }
-
-        private void comboBoxReferenceType_SelectedIndexChanged(object sender, EventArgs e)
         {
         }
 
@@ -1109,19 +1234,11 @@ namespace DiversityProjects
         {
         }
 
-        private void listBoxCitations_SelectedIndexChanged(object sender, EventArgs e)
-        {
-        }
-
         private void listBoxDescriptor_SelectedIndexChanged(object sender, EventArgs e)
         {
         }
 
         private void listBoxID_SelectedIndexChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void listBoxReference_SelectedIndexChanged(object sender, EventArgs e)
         {
         }
 
@@ -1157,18 +1274,6 @@ namespace DiversityProjects
         {
         }
 
-        private void toolStripButtonCitationAdd_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void toolStripButtonCitationDelete_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void toolStripButtonCitationToReference_Click(object sender, EventArgs e)
-        {
-        }
-
         private void toolStripButtonDescriptorAdd_Click(object sender, EventArgs e)
         {
         }
@@ -1182,18 +1287,6 @@ namespace DiversityProjects
         }
 
         private void toolStripButtonIDremove_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void toolStripButtonReferenceDelete_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void toolStripButtonReferenceNew_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void toolStripButtonReferenceToCitation_Click(object sender, EventArgs e)
         {
         }
 

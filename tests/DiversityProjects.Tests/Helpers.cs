@@ -104,11 +104,13 @@ namespace DiversityProjects.Tests
             Answer<DiversityWorkbench.Forms.FormGetString>(f => f.Controls.OfType<TextBox>().First().Text = Text, Result);
         }
 
-        /// <summary>Opens the main window on the test database.</summary>
-        public static FormDiversityProjects OpenMainWindow()
+        /// <summary>Opens the main window on the test database, showing the tab Page where one is named.</summary>
+        public static FormDiversityProjects OpenMainWindow(string Page = null)
         {
             FormDiversityProjects f = new FormDiversityProjects();
             f.Show();
+            if (Page != null)
+                f.Get<TabControl>("tabControlSettingsAgentsResources").SelectedTab = f.Get<TabPage>(Page);
             Application.DoEvents();
             return f;
         }
