@@ -5,6 +5,7 @@ using System.Data;
 using System.Data.Common;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -20,6 +21,7 @@ namespace DiversityProjects
         {
             this.InitializeComponent();
             this.InitReferences();
+            this.InitDescriptors();
             DiversityWorkbench.Database.ConnectionString = Properties.Settings.Default.DiversityProjects_TestConnectionString;
         }
 
@@ -1121,13 +1123,141 @@ namespace DiversityProjects
 
         private void buttonReferenceUri_Click(object sender, EventArgs e)
         {
-            DataRowView r = this.projectReferenceBindingSource.Current as DataRowView;
+            this.AskForUrl(this.projectReferenceBindingSource, this.projectReferenceTableAdapter, "URI", "Please enter the URL of the reference");
+        }
+
+        #endregion
+
+        #region Descriptors and identifiers
+
+        private void InitDescriptors()
+        {
+            foreach (DiversityWorkbench.UserControls.UserControlModuleRelatedEntry u in new[] { this.userControlModuleRelatedEntryDescriptorGazetteer, this.userControlModuleRelatedEntryDescriptorTerm, this.userControlModuleRelatedEntryDescriptorTaxon })
+                u.BindToSource(this.projectDescriptorBindingSource, "Content", "ContentURI");
+            this.ShowDescriptorModule();
+        }
+
+        /// <summary>
+        /// Adds a row to the table of a project tab with the text asked for in Column; none when cancelled or empty.
+        /// </summary>
+        private void AddRow(BindingSource Source, DataSetDiversityProjectsTableAdapters.TableAdapter Adapter, string Column, string Title, string Message)
+        {
+            DiversityWorkbench.Forms.FormGetString f = new DiversityWorkbench.Forms.FormGetString(Title, Message, "", null);
+            if (this.ProjectID == null || f.ShowDialog() != DialogResult.OK || f.String.Length == 0) return;
+            DataTable t = ((DataView)Source.List).Table;
+            DataRow r = t.NewRow();
+            r["ProjectID"] = this.ProjectID;
+            r[Column] = f.String;
+            t.Rows.Add(r);
+            Adapter.Update(t);
+            Source.Position = Source.Find("ID", r["ID"]);
+        }
+
+        /// <summary>
+        /// Deletes the current row of a project tab and saves.
+        /// </summary>
+        private void DeleteRow(BindingSource Source, DataSetDiversityProjectsTableAdapters.TableAdapter Adapter)
+        {
+            if (Source.Current == null) return;
+            Source.RemoveCurrent();
+            Adapter.Update(((DataView)Source.List).Table);
+        }
+
+        /// <summary>
+        /// Asks for a URL, starting at the present one, and stores it in the current row.
+        /// </summary>
+        private void AskForUrl(BindingSource Source, DataSetDiversityProjectsTableAdapters.TableAdapter Adapter, string Column, string Message)
+        {
+            DataRowView r = Source.Current as DataRowView;
             if (r == null) return;
-            DiversityWorkbench.Forms.FormGetString f = new DiversityWorkbench.Forms.FormGetString("URI", "Please enter the URL of the reference", r["URI"].ToString(), null);
+            DiversityWorkbench.Forms.FormGetString f = new DiversityWorkbench.Forms.FormGetString("URL", Message, r[Column].ToString(), null);
             if (f.ShowDialog() != DialogResult.OK) return;
-            r["URI"] = f.String;
-            this.projectReferenceBindingSource.EndEdit();
-            this.projectReferenceTableAdapter.Update(this.dataSetDiversityProjects.ProjectReference);
+            r[Column] = f.String;
+            Source.EndEdit();
+            Adapter.Update(r.Row.Table);
+        }
+
+        private void toolStripButtonDescriptorAdd_Click(object sender, EventArgs e)
+        {
+            this.AddRow(this.projectDescriptorBindingSource, this.projectDescriptorTableAdapter, "Content", "New descriptor", "Please enter the descriptor");
+        }
+
+        private void toolStripButtonDescriptorDelete_Click(object sender, EventArgs e)
+        {
+            this.DeleteRow(this.projectDescriptorBindingSource, this.projectDescriptorTableAdapter);
+        }
+
+        private void listBoxDescriptor_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            this.splitContainerDescriptor.Panel2.Enabled = this.projectDescriptorBindingSource.Current != null;
+            this.ShowDescriptorModule();
+        }
+
+        private void comboBoxDescriptorElement_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            DataRowView r = this.projectDescriptorBindingSource.Current as DataRowView;
+            if (r != null && this.comboBoxDescriptorElement.SelectedValue != null && !r["ElementID"].Equals(this.comboBoxDescriptorElement.SelectedValue))
+                r["ElementID"] = this.comboBoxDescriptorElement.SelectedValue;
+            this.ShowDescriptorModule();
+        }
+
+        /// <summary>
+        /// Shows the related-entry control of the module of the descriptor's element; none for an element without a module.
+        /// </summary>
+        private void ShowDescriptorModule()
+        {
+            DataRowView r = this.projectDescriptorBindingSource.Current as DataRowView;
+            DataRow el = r == null ? null : this.dataSetDiversityProjects.ProjectDescriptorElement.Rows.Find(r["ElementID"]);
+            string sModule = el == null ? "" : el["Module"].ToString();
+            this.userControlModuleRelatedEntryDescriptorGazetteer.Visible = sModule == "DiversityGazetteer";
+            this.userControlModuleRelatedEntryDescriptorTerm.Visible = sModule == "DiversityScientificTerms";
+            this.userControlModuleRelatedEntryDescriptorTaxon.Visible = sModule == "DiversityTaxonNames";
+        }
+
+        private void buttonDescriptorTypes_Click(object sender, EventArgs e)
+        {
+            new DiversityProjects.Forms.FormTypeTable("Descriptor types", this.dataSetDiversityProjects.ProjectDescriptorElement, this.projectDescriptorElementTableAdapter).ShowDialog();
+        }
+
+        /// <summary>
+        /// An identifier that identifiers of archive packages use is locked.
+        /// </summary>
+        private bool IdentifierIsLocked(DataRowView Identifier)
+        {
+            return Identifier != null && this.dataSetDiversityProjects.ProjectArchiveIdentifier.Rows.Cast<DataRow>()
+                .Any(a => a.RowState != DataRowState.Deleted && a["Identifier"].Equals(Identifier["Identifier"]));
+        }
+
+        private void toolStripButtonIDadd_Click(object sender, EventArgs e)
+        {
+            this.AddRow(this.projectIdentifierBindingSource, this.projectIdentifierTableAdapter, "Identifier", "New identifier", "Please enter the identifier");
+        }
+
+        private void toolStripButtonIDremove_Click(object sender, EventArgs e)
+        {
+            if (this.IdentifierIsLocked(this.projectIdentifierBindingSource.Current as DataRowView))
+            {
+                MessageBox.Show("This identifier is used by archive packages and can not be removed", "Locked");
+                return;
+            }
+            this.DeleteRow(this.projectIdentifierBindingSource, this.projectIdentifierTableAdapter);
+        }
+
+        private void listBoxID_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            bool bLocked = this.IdentifierIsLocked(this.projectIdentifierBindingSource.Current as DataRowView);
+            this.pictureBoxIdentifierLocked.Visible = bLocked;
+            this.tableLayoutPanelID.Enabled = this.projectIdentifierBindingSource.Current != null && !bLocked;
+        }
+
+        private void buttonIDgetURL_Click(object sender, EventArgs e)
+        {
+            this.AskForUrl(this.projectIdentifierBindingSource, this.projectIdentifierTableAdapter, "URL", "Please enter the URL of the identifier");
+        }
+
+        private void buttonIDtypes_Click(object sender, EventArgs e)
+        {
+            new DiversityProjects.Forms.FormTypeTable("Identifier types", this.dataSetDiversityProjects.ProjectIdentifierType, this.projectIdentifierTypeTableAdapter).ShowDialog();
         }
 
         #endregion
@@ -1143,18 +1273,6 @@ namespace DiversityProjects
         }
 
         private void buttonArchiveStorageLocation_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void buttonDescriptorTypes_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void buttonIDgetURL_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void buttonIDtypes_Click(object sender, EventArgs e)
         {
         }
 
@@ -1175,10 +1293,6 @@ namespace DiversityProjects
         }
 
         private void clearErrorlogToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void comboBoxDescriptorElement_SelectedIndexChanged(object sender, EventArgs e)
         {
         }
 
@@ -1234,14 +1348,6 @@ namespace DiversityProjects
         {
         }
 
-        private void listBoxDescriptor_SelectedIndexChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void listBoxID_SelectedIndexChanged(object sender, EventArgs e)
-        {
-        }
-
         private void manualToolStripMenuItem_Click(object sender, EventArgs e)
         {
         }
@@ -1271,22 +1377,6 @@ namespace DiversityProjects
         }
 
         private void toolStripButtonArchiveIdentierDelete_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void toolStripButtonDescriptorAdd_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void toolStripButtonDescriptorDelete_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void toolStripButtonIDadd_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void toolStripButtonIDremove_Click(object sender, EventArgs e)
         {
         }
 
