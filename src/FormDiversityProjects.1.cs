@@ -22,6 +22,7 @@ namespace DiversityProjects
             this.InitializeComponent();
             this.InitReferences();
             this.InitDescriptors();
+            this.InitArchive();
             DiversityWorkbench.Database.ConnectionString = Properties.Settings.Default.DiversityProjects_TestConnectionString;
         }
 
@@ -636,6 +637,11 @@ namespace DiversityProjects
             // 
             this.comboBoxArchiveParentRelationType.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.projectArchiveBindingSource, "ParentRelationType", true));
             this.comboBoxArchiveParentRelationType.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.comboBoxArchiveParentRelationType.Items.AddRange(new object[] {
+            "IsPartOf",
+            "IsVersionOf",
+            "IsNewVersionOf",
+            "IsDerivedFrom"});
             this.comboBoxArchiveParentRelationType.Name = "comboBoxArchiveParentRelationType";
             this.comboBoxArchiveParentRelationType.TabIndex = 35;
             // 
@@ -952,6 +958,7 @@ namespace DiversityProjects
             this.projectArchiveTableAdapter.Fill(this.dataSetDiversityProjects.ProjectArchive, iProjectID);
             this.projectArchiveIdentifierTableAdapter.Fill(this.dataSetDiversityProjects.ProjectArchiveIdentifier, iProjectID);
             this.BuildProjectSettingTree();
+            this.BuildArchiveTree();
         }
 
         /// <summary>
@@ -1262,17 +1269,214 @@ namespace DiversityProjects
 
         #endregion
 
+        #region Archive
+
+        private void InitArchive()
+        {
+            this.comboBoxArchiveFormat.DisplayMember = this.comboBoxArchiveFormat.ValueMember = "Value";
+            this.comboBoxArchiveFormat.DataSource = ValueList("BagIt", "OCFL", "TAR", "ZIP");
+            this.comboBoxArchiveMimeType.DisplayMember = this.comboBoxArchiveMimeType.ValueMember = "Value";
+            this.comboBoxArchiveMimeType.DataSource = ValueList("application/gzip", "application/x-tar", "application/zip", "application/octet-stream");
+            // Mono's bindings cast an empty value to the control's type: an empty Published is unchecked,
+            // an empty date the earliest one, which the custom format "--" shows as empty.
+            this.checkBoxArchivePublished.DataBindings["Checked"].NullValue = false;
+            this.dateTimePickerArchiveTransferDate.DataBindings["Value"].NullValue = DateTimePicker.MinimumDateTime;
+            this.dateTimePickerArchivePublicationDate.DataBindings["Value"].NullValue = DateTimePicker.MinimumDateTime;
+        }
+
+        private static DataTable ValueList(params string[] Values)
+        {
+            DataTable dt = new DataTable();
+            dt.Columns.Add("Value");
+            foreach (string v in Values) dt.Rows.Add(v);
+            return dt;
+        }
+
+        private DataRowView CurrentArchive => this.treeViewArchive.SelectedNode == null ? null : this.projectArchiveBindingSource.Current as DataRowView;
+
+        /// <summary>
+        /// The project's archives as a hierarchy by ParentArchiveID; an archive whose parent is gone stands at the top.
+        /// </summary>
+        private void BuildArchiveTree()
+        {
+            this.treeViewArchive.Nodes.Clear();
+            DataTable t = this.dataSetDiversityProjects.ProjectArchive;
+            foreach (DataRow r in t.Select("", "ID"))
+                if (r["ParentArchiveID"] == DBNull.Value || t.Rows.Find(r["ParentArchiveID"]) == null)
+                    this.AddArchiveNode(this.treeViewArchive.Nodes, r);
+            this.treeViewArchive.ExpandAll();
+            this.tableLayoutPanelArchive.Enabled = false;
+            this.projectArchiveIdentifierBindingSource.Filter = "ArchiveID IS NULL";
+        }
+
+        private void AddArchiveNode(TreeNodeCollection Nodes, DataRow Archive)
+        {
+            TreeNode n = Nodes.Add(Archive["ID"].ToString(), "Archive " + Archive["ID"]);
+            n.Tag = Archive["ID"];
+            foreach (DataRow r in this.dataSetDiversityProjects.ProjectArchive.Select("ParentArchiveID = " + Archive["ID"], "ID"))
+                this.AddArchiveNode(n.Nodes, r);
+        }
+
+        private void SaveArchive()
+        {
+            this.projectArchiveBindingSource.EndEdit();
+            this.projectArchiveTableAdapter.Update(this.dataSetDiversityProjects.ProjectArchive);
+            this.projectArchiveIdentifierTableAdapter.Update(this.dataSetDiversityProjects.ProjectArchiveIdentifier);
+        }
+
+        private void toolStripButtonArchiveAdd_Click(object sender, EventArgs e)
+        {
+            if (this.ProjectID == null) return;
+            DataRow r = this.dataSetDiversityProjects.ProjectArchive.NewRow();
+            r["ProjectID"] = this.ProjectID;
+            if (this.treeViewArchive.SelectedNode != null)
+            {
+                r["ParentArchiveID"] = this.treeViewArchive.SelectedNode.Tag;
+                r["ParentRelationType"] = "IsPartOf";
+            }
+            this.dataSetDiversityProjects.ProjectArchive.Rows.Add(r);
+            this.SaveArchive();
+            this.BuildArchiveTree();
+            this.treeViewArchive.SelectedNode = this.treeViewArchive.Nodes.Find(r["ID"].ToString(), true)[0];
+        }
+
+        private void toolStripButtonArchiveDelete_Click(object sender, EventArgs e)
+        {
+            if (this.treeViewArchive.SelectedNode == null) return;
+            object iID = this.treeViewArchive.SelectedNode.Tag;
+            foreach (DataRow r in this.dataSetDiversityProjects.ProjectArchiveIdentifier.Select("ArchiveID = " + iID))
+                r.Delete();
+            this.dataSetDiversityProjects.ProjectArchive.Rows.Find(iID).Delete();
+            this.SaveArchive();
+            this.BuildArchiveTree();
+        }
+
+        private void treeViewArchive_AfterSelect(object sender, TreeViewEventArgs e)
+        {
+            this.projectArchiveBindingSource.Position = this.projectArchiveBindingSource.Find("ID", e.Node.Tag);
+            this.projectArchiveIdentifierBindingSource.Filter = "ArchiveID = " + e.Node.Tag;
+            this.tableLayoutPanelArchive.Enabled = true;
+            this.ShowArchiveState();
+        }
+
+        /// <summary>
+        /// The published picture and the dates: a date picker shows "--" while its date is empty.
+        /// </summary>
+        private void ShowArchiveState()
+        {
+            DataRowView r = this.CurrentArchive;
+            this.pictureBoxArchivePublished.Visible = r != null && r["Published"].Equals(true);
+            this.dateTimePickerArchiveTransferDate.CustomFormat = r == null || r["TransferDate"] == DBNull.Value ? "--" : "yyyy-MM-dd";
+            this.dateTimePickerArchivePublicationDate.CustomFormat = r == null || r["PublicationDate"] == DBNull.Value ? "--" : "yyyy-MM-dd";
+        }
+
+        /// <summary>
+        /// The package file: its path, size and SHA512 hash (hex).
+        /// </summary>
+        private void buttonArchiveStorageLocation_Click(object sender, EventArgs e)
+        {
+            DataRowView r = this.CurrentArchive;
+            this.openFileDialog.CheckFileExists = true;
+            if (r == null || this.openFileDialog.ShowDialog() != DialogResult.OK) return;
+            r["StorageLocation"] = this.openFileDialog.FileName;
+            r["FileSize"] = new FileInfo(this.openFileDialog.FileName).Length;
+            using (FileStream fs = File.OpenRead(this.openFileDialog.FileName))
+            using (System.Security.Cryptography.SHA512 sha = System.Security.Cryptography.SHA512.Create())
+                r["FileSHA512Hash"] = BitConverter.ToString(sha.ComputeHash(fs)).Replace("-", "").ToLowerInvariant();
+            this.SaveArchive();
+        }
+
+        /// <summary>
+        /// A folder or file outside: the path need not name an existing file.
+        /// </summary>
+        private void buttonArchiveExternalStorageLocation_Click(object sender, EventArgs e)
+        {
+            DataRowView r = this.CurrentArchive;
+            this.openFileDialog.CheckFileExists = false;
+            if (r == null || this.openFileDialog.ShowDialog() != DialogResult.OK) return;
+            r["ExternalStorageLocation"] = this.openFileDialog.FileName;
+            this.SaveArchive();
+        }
+
+        private void checkBoxArchivePublished_Click(object sender, EventArgs e)
+        {
+            DataRowView r = this.CurrentArchive;
+            if (r == null) return;
+            r["Published"] = this.checkBoxArchivePublished.Checked;
+            if (this.checkBoxArchivePublished.Checked && r["PublicationDate"] == DBNull.Value)
+                r["PublicationDate"] = DateTime.Today;
+            this.SaveArchive();
+            this.ShowArchiveState();
+        }
+
+        private void dateTimePickerArchiveTransferDate_CloseUp(object sender, EventArgs e)
+        {
+            this.SetArchiveDate("TransferDate", this.dateTimePickerArchiveTransferDate.Value.Date);
+        }
+
+        private void dateTimePickerArchivePublicationDate_CloseUp(object sender, EventArgs e)
+        {
+            this.SetArchiveDate("PublicationDate", this.dateTimePickerArchivePublicationDate.Value.Date);
+        }
+
+        private void SetArchiveDate(string Column, DateTime Date)
+        {
+            DataRowView r = this.CurrentArchive;
+            if (r == null) return;
+            r[Column] = Date;
+            this.SaveArchive();
+            this.ShowArchiveState();
+        }
+
+        private void textBoxArchiveDataWithholdingReason_TextChanged(object sender, EventArgs e)
+        {
+            this.pictureBoxArchiveDataWithholdingReason.Visible = this.textBoxArchiveDataWithholdingReason.Text.Length > 0;
+        }
+
+        /// <summary>
+        /// Opens a web page or file in the browser of the desktop.
+        /// </summary>
+        private void OpenUri(string Uri)
+        {
+            System.Diagnostics.Process.Start("xdg-open", "\"" + Uri + "\"");
+        }
+
+        private void linkLabelArchiveFormat_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            this.OpenUri("https://en.wikipedia.org/wiki/Archive_file");
+        }
+
+        private void linkLabelArchiveMimeType_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            this.OpenUri("https://www.iana.org/assignments/media-types/media-types.xhtml");
+        }
+
+        private void toolStripButtonArchiveIdentierAdd_Click(object sender, EventArgs e)
+        {
+            DataRowView r = this.CurrentArchive;
+            if (r == null) return;
+            DataTable dt = this.dataSetDiversityProjects.ProjectIdentifier.Clone();
+            foreach (DataRow i in this.dataSetDiversityProjects.ProjectIdentifier.Select("", "Identifier"))
+                if (this.dataSetDiversityProjects.ProjectArchiveIdentifier.Rows.Find(new object[] { r["ID"], i["Identifier"] }) == null)
+                    dt.ImportRow(i);
+            DiversityWorkbench.Forms.FormGetStringFromList f = new DiversityWorkbench.Forms.FormGetStringFromList(dt, "Identifier", "Identifier", "Identifier", "Please select an identifier of the project");
+            if (f.ShowDialog() != DialogResult.OK || f.SelectedValue == null) return;
+            this.dataSetDiversityProjects.ProjectArchiveIdentifier.Rows.Add(r["ID"], f.SelectedValue);
+            this.SaveArchive();
+        }
+
+        private void toolStripButtonArchiveIdentierDelete_Click(object sender, EventArgs e)
+        {
+            if (this.projectArchiveIdentifierBindingSource.Current == null) return;
+            this.projectArchiveIdentifierBindingSource.RemoveCurrent();
+            this.SaveArchive();
+        }
+
+        #endregion
+
         #region Handlers
 
         private void applicationsToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void buttonArchiveExternalStorageLocation_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void buttonArchiveStorageLocation_Click(object sender, EventArgs e)
         {
         }
 
@@ -1284,23 +1488,11 @@ namespace DiversityProjects
         {
         }
 
-        private void checkBoxArchivePublished_Click(object sender, EventArgs e)
-        {
-        }
-
         private void clearErrorlogAtProgramStartToolStripMenuItem_Click(object sender, EventArgs e)
         {
         }
 
         private void clearErrorlogToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void dateTimePickerArchivePublicationDate_CloseUp(object sender, EventArgs e)
-        {
-        }
-
-        private void dateTimePickerArchiveTransferDate_CloseUp(object sender, EventArgs e)
         {
         }
 
@@ -1340,14 +1532,6 @@ namespace DiversityProjects
         {
         }
 
-        private void linkLabelArchiveFormat_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
-        {
-        }
-
-        private void linkLabelArchiveMimeType_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
-        {
-        }
-
         private void manualToolStripMenuItem_Click(object sender, EventArgs e)
         {
         }
@@ -1357,30 +1541,6 @@ namespace DiversityProjects
         }
 
         private void pictureBoxResource_DoubleClick(object sender, EventArgs e)
-        {
-        }
-
-        private void textBoxArchiveDataWithholdingReason_TextChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void toolStripButtonArchiveAdd_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void toolStripButtonArchiveDelete_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void toolStripButtonArchiveIdentierAdd_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void toolStripButtonArchiveIdentierDelete_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void treeViewArchive_AfterSelect(object sender, TreeViewEventArgs e)
         {
         }
 

@@ -62,13 +62,22 @@ namespace DiversityProjects.Tests
         /// <summary>Runs a private handler of a form, as its control's event would.</summary>
         public static void Call(this object Owner, string Handler)
         {
-            Owner.GetType().GetMethod(Handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Owner, new object[] { null, EventArgs.Empty });
+            Owner.GetType().GetMethod(Handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Owner, new object[] { null, null });
         }
 
         /// <summary>The node with this text, searched through the whole tree.</summary>
         public static TreeNode Node(this TreeView Tree, string Text)
         {
             return Nodes(Tree.Nodes).First(n => n.Text == Text);
+        }
+
+        public static System.Collections.Generic.IEnumerable<Control> All(Control Parent)
+        {
+            foreach (Control c in Parent.Controls)
+            {
+                yield return c;
+                foreach (Control d in All(c)) yield return d;
+            }
         }
 
         public static System.Collections.Generic.IEnumerable<TreeNode> Nodes(TreeNodeCollection Nodes)
@@ -93,9 +102,19 @@ namespace DiversityProjects.Tests
                 timer.Stop();
                 timer.Dispose();
                 Fill?.Invoke(f);
-                f.DialogResult = Result;
+                if (f.Visible) f.DialogResult = Result;
             };
             timer.Start();
+        }
+
+        /// <summary>Answers the next file dialog with a path, typed into its file name box.</summary>
+        public static void AnswerFile(string FilePath)
+        {
+            Answer<Form>(d =>
+            {
+                All(d).Last(c => c.GetType() == typeof(ComboBox)).Text = FilePath;
+                All(d).OfType<Button>().First(b => b.Text == "Open").PerformClick();
+            });
         }
 
         /// <summary>Answers the next text dialog with Text.</summary>
@@ -104,13 +123,38 @@ namespace DiversityProjects.Tests
             Answer<DiversityWorkbench.Forms.FormGetString>(f => f.Controls.OfType<TextBox>().First().Text = Text, Result);
         }
 
+        /// <summary>
+        /// Puts stubs/ first on PATH, as the README's start command does, and returns the file in
+        /// which its xdg-open records the URLs it is asked to open, emptied.
+        /// </summary>
+        public static string BrowserLog()
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(dir, "stubs", "xdg-open"))) dir = Path.GetDirectoryName(dir.TrimEnd('/'));
+            Environment.SetEnvironmentVariable("PATH", Path.Combine(dir, "stubs") + ":" + Environment.GetEnvironmentVariable("PATH"));
+            string log = Path.Combine(Path.GetTempPath(), "xdg-open-test.log");
+            File.WriteAllText(log, "");
+            Environment.SetEnvironmentVariable("XDG_OPEN_LOG", log);
+            return log;
+        }
+
+        /// <summary>The URLs recorded so far, waiting a little for the browser to write them.</summary>
+        public static string[] OpenedUrls(string Log, int Count)
+        {
+            for (int i = 0; i < 50 && File.ReadAllLines(Log).Length < Count; i++) System.Threading.Thread.Sleep(100);
+            return File.ReadAllLines(Log);
+        }
+
         /// <summary>Opens the main window on the test database, showing the tab Page where one is named.</summary>
         public static FormDiversityProjects OpenMainWindow(string Page = null)
         {
             FormDiversityProjects f = new FormDiversityProjects();
             f.Show();
             if (Page != null)
+            {
                 f.Get<TabControl>("tabControlSettingsAgentsResources").SelectedTab = f.Get<TabPage>(Page);
+                f.Get<TabPage>(Page).CreateControl();
+            }
             Application.DoEvents();
             return f;
         }

@@ -1,0 +1,138 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace DiversityProjects.Tests
+{
+    public class ArchiveTests
+    {
+        private static TestDatabase Database()
+        {
+            TestDatabase db = new TestDatabase();
+            db.Execute(@"INSERT INTO Project (ProjectID, Project) VALUES (1, 'Alpha');
+                INSERT INTO ProjectIdentifier (ProjectID, Identifier) VALUES (1, '10.1/a'), (1, '10.1/b');
+                INSERT INTO ProjectArchive (ID, ProjectID) VALUES (1, 1);");
+            return db;
+        }
+
+        private static FormDiversityProjects OpenArchive(out TreeView Tree)
+        {
+            FormDiversityProjects f = Ui.OpenMainWindow("tabPageArchive");
+            Tree = f.Get<TreeView>("treeViewArchive");
+            Tree.SelectedNode = Tree.Nodes[0];
+            return f;
+        }
+
+        [Fact]
+        public void AddAnArchiveUnderTheSelectedOneAndDeleteIt()
+        {
+            using (TestDatabase db = Database())
+            using (FormDiversityProjects f = OpenArchive(out TreeView tree))
+            {
+                Assert.False(f.Get<TableLayoutPanel>("tableLayoutPanelArchive").Enabled && tree.SelectedNode == null);
+                f.Get<ToolStripButton>("toolStripButtonArchiveAdd").PerformClick();
+                Assert.Equal("Archive 2", tree.Nodes[0].Nodes[0].Text);
+                Assert.Equal("IsPartOf", db.Scalar("SELECT ParentRelationType FROM ProjectArchive WHERE ID = 2 AND ParentArchiveID = 1"));
+                Assert.True(f.Get<TableLayoutPanel>("tableLayoutPanelArchive").Enabled);
+
+                db.Execute("INSERT INTO ProjectArchiveIdentifier (ArchiveID, Identifier) VALUES (2, '10.1/a')");
+                f.Get<DataSetDiversityProjectsTableAdapters.ProjectArchiveIdentifierTableAdapter>("projectArchiveIdentifierTableAdapter").Fill(f.Get<DataSetDiversityProjects>("dataSetDiversityProjects").ProjectArchiveIdentifier, 1);
+                f.Get<ToolStripButton>("toolStripButtonArchiveDelete").PerformClick();
+                Assert.Empty(tree.Nodes[0].Nodes);
+                Assert.Equal(0L, db.Scalar("SELECT COUNT(*) FROM ProjectArchive WHERE ID = 2"));
+                Assert.Equal(0L, db.Scalar("SELECT COUNT(*) FROM ProjectArchiveIdentifier"));
+            }
+        }
+
+        [Fact]
+        public void TheStorageLocationGivesSizeAndHashOfTheChosenFile()
+        {
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, "abc");
+            using (TestDatabase db = Database())
+            using (FormDiversityProjects f = OpenArchive(out TreeView tree))
+            {
+                Ui.AnswerFile(file);
+                f.Get<Button>("buttonArchiveStorageLocation").PerformClick();
+                Assert.Equal(file, db.Scalar("SELECT StorageLocation FROM ProjectArchive"));
+                Assert.Equal(3L, db.Scalar("SELECT FileSize FROM ProjectArchive"));
+                Assert.Equal("ddaf35a193617abacc417349ae20413112e6fa4e89a97ea20a9eeee64b55d39a2192992a274fc1a836ba3c23a3feebbd454d4423643ce80e2a9ac94fa54ca49f",
+                    db.Scalar("SELECT FileSHA512Hash FROM ProjectArchive"));
+
+                Ui.AnswerFile("/srv/packages");
+                f.Get<Button>("buttonArchiveExternalStorageLocation").PerformClick();
+                Assert.Equal("/srv/packages", db.Scalar("SELECT ExternalStorageLocation FROM ProjectArchive"));
+            }
+            File.Delete(file);
+        }
+
+        [Fact]
+        public void PublishingSetsTheDateWhereEmptyAndShowsThePicture()
+        {
+            using (TestDatabase db = Database())
+            using (FormDiversityProjects f = OpenArchive(out TreeView tree))
+            {
+                Assert.False(f.Get<PictureBox>("pictureBoxArchivePublished").Visible);
+                f.Get<CheckBox>("checkBoxArchivePublished").Checked = true;
+                f.Call("checkBoxArchivePublished_Click");
+                Assert.True(f.Get<PictureBox>("pictureBoxArchivePublished").Visible);
+                Assert.Equal(1L, db.Scalar("SELECT Published FROM ProjectArchive"));
+                Assert.Equal(DateTime.Today, DateTime.Parse((string)db.Scalar("SELECT PublicationDate FROM ProjectArchive")));
+
+                DateTimePicker transfer = f.Get<DateTimePicker>("dateTimePickerArchiveTransferDate");
+                Assert.Equal("--", transfer.CustomFormat);
+                transfer.Value = new DateTime(2026, 3, 1);
+                f.Call("dateTimePickerArchiveTransferDate_CloseUp");
+                Assert.Equal("yyyy-MM-dd", transfer.CustomFormat);
+                Assert.Equal(new DateTime(2026, 3, 1), DateTime.Parse((string)db.Scalar("SELECT TransferDate FROM ProjectArchive")));
+            }
+        }
+
+        [Fact]
+        public void TheWithholdingPictureShowsWhileAReasonIsGiven()
+        {
+            using (TestDatabase db = Database())
+            using (FormDiversityProjects f = OpenArchive(out TreeView tree))
+            {
+                TextBox reason = f.Get<TextBox>("textBoxArchiveDataWithholdingReason");
+                PictureBox picture = f.Get<PictureBox>("pictureBoxArchiveDataWithholdingReason");
+                reason.Text = "embargo";
+                Assert.True(picture.Visible);
+                reason.Text = "";
+                Assert.False(picture.Visible);
+            }
+        }
+
+        [Fact]
+        public void FormatAndMimeTypeOfferListsAndTheirLinksOpenPages()
+        {
+            string log = Ui.BrowserLog();
+            using (TestDatabase db = Database())
+            using (FormDiversityProjects f = OpenArchive(out TreeView tree))
+            {
+                Assert.Contains("ZIP", f.Get<ComboBox>("comboBoxArchiveFormat").Items.Cast<DataRowView>().Select(r => r["Value"]));
+                Assert.Contains("application/zip", f.Get<ComboBox>("comboBoxArchiveMimeType").Items.Cast<DataRowView>().Select(r => r["Value"]));
+                f.Call("linkLabelArchiveFormat_LinkClicked");
+                f.Call("linkLabelArchiveMimeType_LinkClicked");
+                Assert.Equal(2, Ui.OpenedUrls(log, 2).Count(u => u.StartsWith("https://")));
+            }
+        }
+
+        [Fact]
+        public void AddAndDeleteAnIdentifierOfTheArchive()
+        {
+            using (TestDatabase db = Database())
+            using (FormDiversityProjects f = OpenArchive(out TreeView tree))
+            {
+                Ui.Answer<DiversityWorkbench.Forms.FormGetStringFromList>(d => d.Controls.OfType<ListBox>().First().SelectedIndex = 1);
+                f.Get<ToolStripButton>("toolStripButtonArchiveIdentierAdd").PerformClick();
+                Assert.Equal("10.1/b", db.Scalar("SELECT Identifier FROM ProjectArchiveIdentifier WHERE ArchiveID = 1"));
+                f.Get<ToolStripButton>("toolStripButtonArchiveIdentierDelete").PerformClick();
+                Assert.Equal(0L, db.Scalar("SELECT COUNT(*) FROM ProjectArchiveIdentifier"));
+            }
+        }
+    }
+}
