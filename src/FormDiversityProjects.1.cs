@@ -23,6 +23,9 @@ namespace DiversityProjects
             this.InitReferences();
             this.InitDescriptors();
             this.InitArchive();
+            if (Properties.Settings.Default.ClearErrorlogAtProgramStart)
+                ExceptionHandling.ClearErrorLog();
+            this.ShowErrorLogChoice();
             DiversityWorkbench.Database.ConnectionString = Properties.Settings.Default.DiversityProjects_TestConnectionString;
         }
 
@@ -535,7 +538,8 @@ namespace DiversityProjects
             this.splitContainerResources.Name = "splitContainerResources";
             this.splitContainerResources.Panel1.Controls.Add(this.listBoxResources);
             this.splitContainerResources.Panel2.Controls.Add(this.tableLayoutPanelResources);
-            this.splitContainerResources.SplitterDistance = 200;
+            this.splitContainerResources.Size = new System.Drawing.Size(192, 72);
+            this.splitContainerResources.SplitterDistance = 62;
             this.splitContainerResources.TabIndex = 0;
             // 
             // listBoxResources
@@ -547,6 +551,7 @@ namespace DiversityProjects
             this.listBoxResources.Name = "listBoxResources";
             this.listBoxResources.TabIndex = 0;
             this.listBoxResources.ValueMember = "ID";
+            this.listBoxResources.SelectedIndexChanged += new System.EventHandler(this.listBoxResources_SelectedIndexChanged);
             // 
             // projectResourceBindingSource
             // 
@@ -1474,83 +1479,170 @@ namespace DiversityProjects
 
         #endregion
 
-        #region Handlers
+        #region Resources
 
-        private void applicationsToolStripMenuItem_Click(object sender, EventArgs e)
+        private void listBoxResources_SelectedIndexChanged(object sender, EventArgs e)
         {
-        }
-
-        private void buttonResourceLicense_Click(object sender, EventArgs e)
-        {
+            DataRowView r = this.projectResourceBindingSource.Current as DataRowView;
+            string sPath = r == null ? "" : r["URI"].ToString();
+            Uri uri;
+            if (Uri.TryCreate(sPath, UriKind.Absolute, out uri) && uri.IsFile)
+                sPath = uri.LocalPath;
+            this.pictureBoxResource.Image = new[] { ".png", ".jpg", ".jpeg", ".gif", ".bmp", ".tif", ".tiff" }.Contains(Path.GetExtension(sPath).ToLowerInvariant()) && File.Exists(sPath)
+                ? Image.FromStream(new MemoryStream(File.ReadAllBytes(sPath)))
+                : null;
         }
 
         private void buttonResourceOpen_Click(object sender, EventArgs e)
         {
-        }
-
-        private void clearErrorlogAtProgramStartToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void clearErrorlogToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void downloadApplicationsToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void editFeedbackToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void errorLogToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void feedbackHistoryToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void feedbackToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void infoToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void informationModelToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void jsonCacheToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void keepErrorlogToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void manualToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void metadataToolStripMenuItem_Click(object sender, EventArgs e)
-        {
+            DataRowView r = this.projectResourceBindingSource.Current as DataRowView;
+            if (r != null && r["URI"].ToString().Length > 0)
+                this.OpenUri(r["URI"].ToString());
         }
 
         private void pictureBoxResource_DoubleClick(object sender, EventArgs e)
         {
+            this.buttonResourceOpen_Click(sender, e);
         }
 
-        private void updateClientToolStripMenuItem_Click(object sender, EventArgs e)
+        private void buttonResourceLicense_Click(object sender, EventArgs e)
         {
+            this.AskForUrl(this.projectResourceBindingSource, this.projectResourceTableAdapter, "SpecificLicenseURI", "Please enter the URL of the license of the resource");
+        }
+
+        #endregion
+
+        #region Menus
+
+        private string ApplicationName => Assembly.GetExecutingAssembly().GetName().Name;
+
+        private string ApplicationVersion => Assembly.GetExecutingAssembly().GetName().Version.ToString();
+
+        private void OpenWebsite(string Page)
+        {
+            this.OpenUri(Properties.Settings.Default.Website + "/" + Page);
+        }
+
+        /// <summary>
+        /// The current project's row and its rows in every tab.
+        /// </summary>
+        private DataSet ProjectDataSet()
+        {
+            DataSet ds = new DataSet("Project");
+            DataTable p = this.dataSetDiversityProjects.Project.Clone();
+            p.ImportRow(((DataRowView)this.projectBindingSource.Current).Row);
+            ds.Tables.Add(p);
+            foreach (string t in new[] { "ProjectSetting", "ProjectResource", "ProjectReference", "ProjectDescriptor", "ProjectIdentifier", "ProjectArchive", "ProjectArchiveIdentifier" })
+                ds.Tables.Add(this.dataSetDiversityProjects.Tables[t].Copy());
+            return ds;
+        }
+
+        private void applicationsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.OpenWebsite("applications");
+        }
+
+        /// <summary>
+        /// Writes the current project's tables as JSON to a file the user picks.
+        /// </summary>
+        private void jsonCacheToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (this.ProjectID == null) return;
+            SaveFileDialog d = new SaveFileDialog { Filter = "JSON|*.json", FileName = ((DataRowView)this.projectBindingSource.Current)["Project"] + ".json" };
+            if (d.ShowDialog() != DialogResult.OK) return;
+            File.WriteAllText(d.FileName, Newtonsoft.Json.JsonConvert.SerializeObject(this.ProjectDataSet(), Newtonsoft.Json.Formatting.Indented));
+        }
+
+        private void manualToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.OpenWebsite("manual");
+        }
+
+        private void feedbackToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            DiversityWorkbench.Feedback.SendFeedback(this.ApplicationName, this.ApplicationVersion, null, null);
+        }
+
+        private void feedbackHistoryToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            DiversityWorkbench.Feedback.ShowFeedbackHistory();
+        }
+
+        private void editFeedbackToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            DiversityWorkbench.Feedback.EditFeedback();
+        }
+
+        private void downloadApplicationsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.OpenWebsite("download");
+        }
+
+        private void informationModelToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.OpenWebsite("model");
+        }
+
+        private void infoToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show(this.ApplicationName + " " + this.ApplicationVersion, "Info");
+        }
+
+        private void errorLogToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ExceptionHandling.ShowErrorLog();
+        }
+
+        /// <summary>
+        /// Keep and Clear at program start are a checked pair, kept in a user setting.
+        /// </summary>
+        private void ShowErrorLogChoice()
+        {
+            this.clearErrorlogAtProgramStartToolStripMenuItem.Checked = Properties.Settings.Default.ClearErrorlogAtProgramStart;
+            this.keepErrorlogToolStripMenuItem.Checked = !Properties.Settings.Default.ClearErrorlogAtProgramStart;
+        }
+
+        private void SetErrorLogChoice(bool ClearAtStart)
+        {
+            Properties.Settings.Default.ClearErrorlogAtProgramStart = ClearAtStart;
+            Properties.Settings.Default.Save();
+            this.ShowErrorLogChoice();
+        }
+
+        private void keepErrorlogToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.SetErrorLogChoice(false);
+        }
+
+        private void clearErrorlogAtProgramStartToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.SetErrorLogChoice(true);
+        }
+
+        private void clearErrorlogToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ExceptionHandling.ClearErrorLog();
+        }
+
+        private void metadataToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (this.ProjectID == null) return;
+            new DiversityWorkbench.Forms.FormHistory("Metadata of " + ((DataRowView)this.projectBindingSource.Current)["Project"],
+                this.ProjectDataSet().Tables.Cast<DataTable>().ToList(), Application.StartupPath + "\\DiversityProjects.chm").ShowDialog();
         }
 
         private void xGA1024X768ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            this.Size = new Size(1024, 768);
         }
+
+        private void updateClientToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.OpenWebsite("download");
+        }
+
+        #endregion
+
         #region Settings
 
         /// <summary>
@@ -1620,8 +1712,6 @@ namespace DiversityProjects
             new FormSettings(null, null).ShowDialog();
             this.BuildProjectSettingTree();
         }
-
-        #endregion
 
         #endregion
     }

@@ -17,5 +17,21 @@ namespace DiversityProjects.Properties
         {
             get { return ((string)(this["DiversityProjects_TestConnectionString"])); }
         }
+
+        /// <summary>The web site whose pages the menus open.</summary>
+        [global::System.Configuration.ApplicationScopedSetting]
+        [global::System.Configuration.DefaultSettingValue("https://www.example.org/DiversityProjects")]
+        public string Website
+        {
+            get { return ((string)(this["Website"])); }
+        }
+
+        [global::System.Configuration.UserScopedSetting]
+        [global::System.Configuration.DefaultSettingValue("False")]
+        public bool ClearErrorlogAtProgramStart
+        {
+            get { return ((bool)(this["ClearErrorlogAtProgramStart"])); }
+            set { this["ClearErrorlogAtProgramStart"] = value; }
+        }
     }
 }

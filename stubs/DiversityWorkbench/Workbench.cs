@@ -4,6 +4,8 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using Microsoft.Data.Sqlite;
 
 namespace DiversityWorkbench
@@ -43,6 +45,18 @@ namespace DiversityWorkbench
         {
             File.AppendAllText(ErrorLogFile, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "\t" + ex.GetType().Name + ": " + ex.Message + Environment.NewLine + ex.StackTrace + Environment.NewLine);
         }
+
+        public static void ShowErrorLog()
+        {
+            Form f = new Form { Text = "Error log", ClientSize = new System.Drawing.Size(800, 400) };
+            f.Controls.Add(new TextBox { Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Both, Dock = DockStyle.Fill, Text = File.Exists(ErrorLogFile) ? File.ReadAllText(ErrorLogFile) : "" });
+            f.ShowDialog();
+        }
+
+        public static void ClearErrorLog()
+        {
+            File.WriteAllText(ErrorLogFile, "");
+        }
     }
 
     /// <summary>
@@ -57,6 +71,39 @@ namespace DiversityWorkbench
             Forms.FormGetString f = new Forms.FormGetString("Feedback", "Please enter your feedback for " + Application + " " + Version, "", null);
             if (f.ShowDialog() == System.Windows.Forms.DialogResult.OK && f.String.Length > 0)
                 File.AppendAllText(FeedbackFile, DateTime.Now.ToString("yyyy-MM-dd HH:mm") + "\t" + Application + " " + Version + "\t" + f.String.Replace(Environment.NewLine, " ") + Environment.NewLine);
+        }
+
+        /// <summary>The feedbacks kept so far, one row a line of the file.</summary>
+        private static DataTable DtFeedback()
+        {
+            DataTable dt = new DataTable("Feedback");
+            dt.Columns.Add("Line", typeof(int));
+            dt.Columns.Add("Date");
+            dt.Columns.Add("Application");
+            dt.Columns.Add("Feedback");
+            string[] lines = File.Exists(FeedbackFile) ? File.ReadAllLines(FeedbackFile) : new string[0];
+            for (int i = 0; i < lines.Length; i++)
+                dt.Rows.Add(new object[] { i }.Concat(lines[i].Split('\t')).ToArray());
+            return dt;
+        }
+
+        public static void ShowFeedbackHistory()
+        {
+            new Forms.FormHistory("Feedback history", new List<DataTable> { DtFeedback() }, "").ShowDialog();
+        }
+
+        /// <summary>Picks a feedback and changes its text.</summary>
+        public static void EditFeedback()
+        {
+            DataTable dt = DtFeedback();
+            Forms.FormGetStringFromList l = new Forms.FormGetStringFromList(dt, "Feedback", "Line", "Edit feedback", "Please select the feedback to edit");
+            if (l.ShowDialog() != DialogResult.OK || l.SelectedValue == null) return;
+            DataRow r = dt.Rows[int.Parse(l.SelectedValue)];
+            Forms.FormGetString f = new Forms.FormGetString("Edit feedback", "Please change the feedback", r["Feedback"].ToString(), null);
+            if (f.ShowDialog() != DialogResult.OK) return;
+            string[] lines = File.ReadAllLines(FeedbackFile);
+            lines[(int)r["Line"]] = r["Date"] + "\t" + r["Application"] + "\t" + f.String.Replace(Environment.NewLine, " ");
+            File.WriteAllLines(FeedbackFile, lines);
         }
     }
 }

@@ -50,23 +50,27 @@ namespace DiversityProjects.Tests
         [Fact]
         public void TheStorageLocationGivesSizeAndHashOfTheChosenFile()
         {
-            string file = Path.GetTempFileName();
+            // A folder of its own: Mono's file dialog makes thumbnails of the images in the folder it shows.
+            string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
+            string file = Path.Combine(dir, "package.zip");
             File.WriteAllText(file, "abc");
             using (TestDatabase db = Database())
             using (FormDiversityProjects f = OpenArchive(out TreeView tree))
             {
-                Ui.AnswerFile(file);
+                Ui.AnswerFile(file, f.Get<OpenFileDialog>("openFileDialog"));
                 f.Get<Button>("buttonArchiveStorageLocation").PerformClick();
                 Assert.Equal(file, db.Scalar("SELECT StorageLocation FROM ProjectArchive"));
                 Assert.Equal(3L, db.Scalar("SELECT FileSize FROM ProjectArchive"));
                 Assert.Equal("ddaf35a193617abacc417349ae20413112e6fa4e89a97ea20a9eeee64b55d39a2192992a274fc1a836ba3c23a3feebbd454d4423643ce80e2a9ac94fa54ca49f",
                     db.Scalar("SELECT FileSHA512Hash FROM ProjectArchive"));
 
-                Ui.AnswerFile("/srv/packages");
+                string external = Path.Combine(dir, "copy.zip");
+                File.WriteAllText(external, "");
+                Ui.AnswerFile(external, f.Get<OpenFileDialog>("openFileDialog"));
                 f.Get<Button>("buttonArchiveExternalStorageLocation").PerformClick();
-                Assert.Equal("/srv/packages", db.Scalar("SELECT ExternalStorageLocation FROM ProjectArchive"));
+                Assert.Equal(external, db.Scalar("SELECT ExternalStorageLocation FROM ProjectArchive"));
             }
-            File.Delete(file);
+            // The folder stays: Mono's file dialog opens the next time in the folder it used last.
         }
 
         [Fact]

@@ -95,25 +95,41 @@ namespace DiversityProjects.Tests
         public static void Answer<T>(Action<T> Fill, DialogResult Result = DialogResult.OK) where T : Form
         {
             Timer timer = new Timer { Interval = 50 };
+            T target = null;
             timer.Tick += (s, e) =>
             {
-                T f = Application.OpenForms.OfType<T>().LastOrDefault(x => x.Visible && x.Modal);
-                if (f == null) return;
-                timer.Stop();
-                timer.Dispose();
-                Fill?.Invoke(f);
-                if (f.Visible) f.DialogResult = Result;
+                if (target == null)
+                    target = Application.OpenForms.OfType<T>().LastOrDefault(x => x.Visible && x.Modal);
+                if (target == null) return;
+                if (!target.Visible)
+                {
+                    timer.Stop();
+                    timer.Dispose();
+                    return;
+                }
+                Fill?.Invoke(target);
+                if (target.Visible) target.DialogResult = Result;
             };
             timer.Start();
         }
 
-        /// <summary>Answers the next file dialog with a path, typed into its file name box.</summary>
-        public static void AnswerFile(string FilePath)
+        /// <summary>
+        /// Answers the next file dialog with a path: set on Dialog before it opens, or else put into
+        /// its file name box, the one that shows the proposed name of the file.
+        /// </summary>
+        public static void AnswerFile(string FilePath, FileDialog Dialog = null)
         {
+            if (Dialog != null) Dialog.FileName = FilePath;
             Answer<Form>(d =>
             {
-                All(d).Last(c => c.GetType() == typeof(ComboBox)).Text = FilePath;
-                All(d).OfType<Button>().First(b => b.Text == "Open").PerformClick();
+                // The dialog fills its file name box while it reads the folder: let it settle first.
+                for (int i = 0; i < 10; i++)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(30);
+                }
+                if (Dialog == null) All(d).OfType<ComboBox>().First(c => c.Text == Path.GetFileName(FilePath)).Text = FilePath;
+                All(d).OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
             });
         }
 
