@@ -1312,6 +1312,7 @@ namespace DiversityProjects
             this.treeViewArchive.ExpandAll();
             this.tableLayoutPanelArchive.Enabled = false;
             this.projectArchiveIdentifierBindingSource.Filter = "ArchiveID IS NULL";
+            this.ShowArchiveState();
         }
 
         private void AddArchiveNode(TreeNodeCollection Nodes, DataRow Archive)

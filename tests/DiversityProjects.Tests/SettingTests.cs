@@ -12,6 +12,7 @@ namespace DiversityProjects.Tests
         public void EditSettingsAddsNestsAndRenamesKeepingTheSelection()
         {
             using (TestDatabase db = new TestDatabase())
+            using (FormDiversityProjects main = Ui.OpenMainWindow())
             using (FormSettings f = new FormSettings(null, null))
             {
                 f.Show();
@@ -31,7 +32,10 @@ namespace DiversityProjects.Tests
                 f.Get<ToolStripTextBox>("toolStripTextBoxSetting").Text = "Color";
                 f.Call("toolStripTextBoxSetting_Leave");
                 Assert.Equal("Color", tree.SelectedNode.Text);
-                Assert.Equal("Colour", db.Scalar("SELECT DisplayText FROM Setting_log WHERE LogState = 'U'"));
+                string[] history = null;
+                Ui.Answer<DiversityWorkbench.Forms.FormHistory>(h => history = ((DataTable)Ui.All(h).OfType<DataGridView>().First().DataSource).Rows.Cast<DataRow>().Select(r => r["DisplayText"].ToString()).ToArray());
+                f.Get<ToolStripButton>("toolStripButtonHistory").PerformClick();
+                Assert.Equal(new[] { "Colour" }, history);
                 Assert.Equal(1L, db.Scalar("SELECT COUNT(*) FROM Setting WHERE DisplayText = 'Color' AND ParentSettingID IS NULL"));
             }
         }
