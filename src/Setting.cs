@@ -173,13 +173,19 @@ namespace DiversityProjects
                     {
                         c.Parameters[0].Value = id;
                         c.ExecuteNonQuery();
+                        // Deleted in the database only: the rows stay readable for the tree until it is built anew.
+                        DataRow r = this.Row(id);
+                        this._Adapter.Delete(id, r["ParentSettingID"] as int?, r["DisplayText"] as string, r["DisplayOrder"] as int?);
                     }
+                }
+                catch (Exception ex)
+                {
+                    DiversityWorkbench.ExceptionHandling.WriteToErrorLogFile(ex);
+                    return false;
                 }
                 finally { this._Adapter.Connection.Close(); }
             }
-            DataRow[] rows = ids.Select(id => this.Row(id)).ToArray();
-            foreach (DataRow r in rows) r.Delete();
-            return this.Save(rows);
+            return true;
         }
 
         /// <summary>

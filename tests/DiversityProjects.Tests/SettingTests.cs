@@ -36,6 +36,11 @@ namespace DiversityProjects.Tests
                 Ui.Answer<DiversityWorkbench.Forms.FormHistory>(h => history = ((DataTable)Ui.All(h).OfType<DataGridView>().First().DataSource).Rows.Cast<DataRow>().Select(r => r["DisplayText"].ToString()).ToArray());
                 f.Get<ToolStripButton>("toolStripButtonHistory").PerformClick();
                 Assert.Equal(new[] { "Colour" }, history);
+
+                tree.SelectedNode = tree.Node("Country");
+                Ui.Answer<Form>(null, DialogResult.Yes);
+                f.Get<ToolStripButton>("toolStripButtonDelete").PerformClick();
+                Assert.Equal(new[] { "Color" }, Ui.Nodes(tree.Nodes).Select(n => n.Text));
                 Assert.Equal(1L, db.Scalar("SELECT COUNT(*) FROM Setting WHERE DisplayText = 'Color' AND ParentSettingID IS NULL"));
             }
         }
