@@ -1039,19 +1039,6 @@ namespace DiversityProjects
         }
 
         /// <summary>
-        /// Adds a reference or citation of the project with the title asked for; none when cancelled or empty.
-        /// </summary>
-        private DataRow AddReference(string Title, string Message, object ReferenceType)
-        {
-            DiversityWorkbench.Forms.FormGetString f = new DiversityWorkbench.Forms.FormGetString(Title, Message, "", null);
-            if (this.ProjectID == null || f.ShowDialog() != DialogResult.OK || f.String.Length == 0) return null;
-            DataRow r = this.dataSetDiversityProjects.ProjectReference.Rows.Add(null, this.ProjectID, f.String);
-            r["ReferenceType"] = ReferenceType;
-            this.projectReferenceTableAdapter.Update(this.dataSetDiversityProjects.ProjectReference);
-            return r;
-        }
-
-        /// <summary>
         /// Deletes the row or changes its type, and saves.
         /// </summary>
         private void ChangeReference(DataRowView Row, object ReferenceType, bool Delete)
@@ -1067,9 +1054,7 @@ namespace DiversityProjects
 
         private void toolStripButtonReferenceNew_Click(object sender, EventArgs e)
         {
-            DataRow r = this.AddReference("New reference", "Please enter the title of the reference", DBNull.Value);
-            if (r != null)
-                this.projectReferenceBindingSource.Position = this.projectReferenceBindingSource.Find("ID", r["ID"]);
+            this.AddRow(this.projectReferenceBindingSource, this.projectReferenceTableAdapter, "ReferenceTitle", "New reference", "Please enter the title of the reference");
         }
 
         private void toolStripButtonReferenceDelete_Click(object sender, EventArgs e)
@@ -1113,9 +1098,13 @@ namespace DiversityProjects
 
         private void toolStripButtonCitationAdd_Click(object sender, EventArgs e)
         {
-            DataRow r = this.AddReference("New citation", "Please enter the citation of the project data", "Citation");
-            if (r != null)
-                this.listBoxCitations.SelectedValue = r["ID"];
+            DataTable t = this.dataSetDiversityProjects.ProjectReference;
+            DataRow r = this.NewProjectRow(t, "ReferenceTitle", "New citation", "Please enter the citation of the project data");
+            if (r == null) return;
+            r["ReferenceType"] = "Citation";
+            t.Rows.Add(r);
+            this.projectReferenceTableAdapter.Update(t);
+            this.listBoxCitations.SelectedValue = r["ID"];
         }
 
         private void toolStripButtonCitationDelete_Click(object sender, EventArgs e)
@@ -1150,16 +1139,26 @@ namespace DiversityProjects
         }
 
         /// <summary>
-        /// Adds a row to the table of a project tab with the text asked for in Column; none when cancelled or empty.
+        /// A new row of the project with the text asked for in Column; null when cancelled or empty.
+        /// </summary>
+        private DataRow NewProjectRow(DataTable Table, string Column, string Title, string Message)
+        {
+            DiversityWorkbench.Forms.FormGetString f = new DiversityWorkbench.Forms.FormGetString(Title, Message, "", null);
+            if (this.ProjectID == null || f.ShowDialog() != DialogResult.OK || f.String.Length == 0) return null;
+            DataRow r = Table.NewRow();
+            r["ProjectID"] = this.ProjectID;
+            r[Column] = f.String;
+            return r;
+        }
+
+        /// <summary>
+        /// Adds a row to the table of a project tab with the text asked for in Column, saves and selects it.
         /// </summary>
         private void AddRow(BindingSource Source, DataSetDiversityProjectsTableAdapters.TableAdapter Adapter, string Column, string Title, string Message)
         {
-            DiversityWorkbench.Forms.FormGetString f = new DiversityWorkbench.Forms.FormGetString(Title, Message, "", null);
-            if (this.ProjectID == null || f.ShowDialog() != DialogResult.OK || f.String.Length == 0) return;
             DataTable t = ((DataView)Source.List).Table;
-            DataRow r = t.NewRow();
-            r["ProjectID"] = this.ProjectID;
-            r[Column] = f.String;
+            DataRow r = this.NewProjectRow(t, Column, Title, Message);
+            if (r == null) return;
             t.Rows.Add(r);
             Adapter.Update(t);
             Source.Position = Source.Find("ID", r["ID"]);

@@ -100,19 +100,9 @@ namespace DiversityProjects
 
         private Dictionary<int, string> ProjectSettingValues(int ProjectID)
         {
-            Dictionary<int, string> d = new Dictionary<int, string>();
-            using (SqlCommand c = new SqlCommand("SELECT SettingID, Value FROM ProjectSetting WHERE ProjectID = @ProjectID", this._Adapter.Connection))
-            {
-                c.Parameters.AddWithValue("@ProjectID", ProjectID);
-                this._Adapter.Connection.Open();
-                try
-                {
-                    using (IDataReader r = c.ExecuteReader())
-                        while (r.Read()) d[Convert.ToInt32(r[0])] = r[1].ToString();
-                }
-                finally { this._Adapter.Connection.Close(); }
-            }
-            return d;
+            DataTable t = new DataSetDiversityProjects().ProjectSetting;
+            new DataSetDiversityProjectsTableAdapters.ProjectSettingTableAdapter().Fill(t, ProjectID);
+            return t.Rows.Cast<DataRow>().ToDictionary(r => (int)r["SettingID"], r => r["Value"].ToString());
         }
 
         #endregion
