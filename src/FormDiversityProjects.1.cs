@@ -932,7 +932,6 @@ namespace DiversityProjects
                 new DataSetDiversityProjectsTableAdapters.ProjectReferenceType_EnumTableAdapter().Fill(this.dataSetDiversityProjects.ProjectReferenceType_Enum);
                 this.projectTableAdapter.Fill(this.dataSetDiversityProjects.Project);
                 this.updateToolStripMenuItem.Visible = false;
-                this.FillProject();
             }
             catch (DbException ex)
             {
