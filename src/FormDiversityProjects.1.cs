@@ -1649,6 +1649,7 @@ namespace DiversityProjects
         /// </summary>
         private void BuildProjectSettingTree()
         {
+            this.treeViewProjectSettings.SelectedNode = null;
             this.treeViewProjectSettings.Nodes.Clear();
             if (this.ProjectID == null) return;
             new Setting().BuildHierarchyTree(ref this.treeViewProjectSettings, this.ProjectID, false);

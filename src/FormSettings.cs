@@ -33,6 +33,10 @@ namespace DiversityProjects
         public FormSettings(int? ProjectID, DataTable DtProjects)
         {
             this.InitializeComponent();
+            // Mono lays a ToolStripTextBox out 0 px wide whatever its Size: the designer's widths.
+            this.toolStripTextBoxSetting.Control.MinimumSize = new System.Drawing.Size(200, 0);
+            this.toolStripTextBoxDisplayOrder.Control.MinimumSize = new System.Drawing.Size(30, 0);
+            this.toolStripTextBoxID.Control.MinimumSize = new System.Drawing.Size(40, 0);
 
             if (DtProjects != null)
             {
@@ -107,6 +111,7 @@ namespace DiversityProjects
             {
                 iSelectedSettingID = int.Parse(((DataRow)this.treeViewSettings.SelectedNode.Tag)["SettingID"].ToString());
             }
+            this.treeViewSettings.SelectedNode = null;
             this.treeViewSettings.Nodes.Clear();
             // The tree is cleared first, so BuildHierarchyTree adds into an empty tree.
             this._Setting.BuildHierarchyTree(ref this.treeViewSettings, ProjectID, ForSelectionForProject);
@@ -168,6 +173,8 @@ namespace DiversityProjects
                 && int.TryParse(this.listBoxProjects.SelectedValue.ToString(), out iProjectID))
             {
                 this._SelectedProjectID = iProjectID;
+                this._SelectedSettingID = null;
+                this.treeViewSettings.SelectedNode = null;
                 this.treeViewSettings.Nodes.Clear();
                 // Built with ForSelectionForProject false, so the tree shows the chosen project's
                 // settings in their plain hierarchy.

@@ -46,6 +46,13 @@ namespace DiversityWorkbench.Forms
         }
 
         public string SelectedValue => this.listBox.SelectedValue?.ToString();
+
+        /// <summary>OK is not reported while no row is chosen: closing without one gives Cancel.</summary>
+        protected override void OnVisibleChanged(System.EventArgs e)
+        {
+            if (!this.Visible && this.listBox.SelectedItem == null) this.DialogResult = DialogResult.Cancel;
+            base.OnVisibleChanged(e);
+        }
     }
 
     /// <summary>Shows tables in read-only grids, one tab each.</summary>

@@ -23,7 +23,11 @@ namespace DiversityProjects.Tests
                 tree.SelectedNode = tree.Node("Country");
                 Ui.AnswerText("Germany");
                 add.PerformClick();
-                tree.SelectedNode = null;
+                Ui.AnswerText("Bavaria");
+                add.PerformClick();
+                // The deleted nested leaf must not stay selected: Colour goes to the top level.
+                tree.SelectedNode = tree.Node("Bavaria");
+                f.Get<ToolStripButton>("toolStripButtonDelete").PerformClick();
                 Ui.AnswerText("Colour");
                 add.PerformClick();
                 Assert.Equal("Germany", tree.Node("Country").Nodes[0].Text);
@@ -41,6 +45,10 @@ namespace DiversityProjects.Tests
                 Ui.Answer<Form>(null, DialogResult.Yes);
                 f.Get<ToolStripButton>("toolStripButtonDelete").PerformClick();
                 Assert.Equal(new[] { "Color" }, Ui.Nodes(tree.Nodes).Select(n => n.Text));
+                // No setting can be Color's parent: OK on the empty list changes nothing.
+                tree.SelectedNode = tree.Node("Color");
+                Ui.Answer<FormGetStringFromList>(null);
+                f.Get<ToolStripButton>("toolStripButtonParentSet").PerformClick();
                 Assert.Equal(1L, db.Scalar("SELECT COUNT(*) FROM Setting WHERE DisplayText = 'Color' AND ParentSettingID IS NULL"));
             }
         }
@@ -89,8 +97,9 @@ namespace DiversityProjects.Tests
         {
             using (TestDatabase db = new TestDatabase())
             {
-                db.Execute(@"INSERT INTO Project (ProjectID, Project) VALUES (1, 'Alpha'), (2, 'Beta');
-                    INSERT INTO Setting (SettingID, ParentSettingID, DisplayText) VALUES (1, NULL, 'Country'), (2, 1, 'Region')");
+                db.Execute(@"INSERT INTO Project (ProjectID, Project) VALUES (1, 'Alpha'), (2, 'Beta'), (3, 'Gamma');
+                    INSERT INTO Setting (SettingID, ParentSettingID, DisplayText) VALUES (1, NULL, 'Country'), (2, 1, 'Region');
+                    INSERT INTO ProjectSetting (ProjectID, SettingID, Value) VALUES (3, 2, 'Tyrol')");
                 using (FormDiversityProjects f = Ui.OpenMainWindow())
                 {
                     TreeView tree = f.Get<TreeView>("treeViewProjectSettings");
@@ -100,16 +109,29 @@ namespace DiversityProjects.Tests
                     Assert.Equal("Region: Bavaria", tree.Node("Country").Nodes[0].Text);
                     Assert.Equal("Bavaria", db.Scalar("SELECT Value FROM ProjectSetting WHERE ProjectID = 1 AND SettingID = 2"));
 
+                    tree.SelectedNode = tree.Node("Region: Bavaria");
                     f.Get<BindingSource>("projectBindingSource").Position = 1;
                     Assert.Empty(tree.Nodes);
+                    // After switching the project in the dialog nothing is chosen until a node is.
+                    Ui.Answer<FormSettings>(s =>
+                    {
+                        TreeView t = s.Get<TreeView>("treeViewSettings");
+                        t.SelectedNode = t.Node("Region: Bavaria");
+                        s.Get<ListBox>("listBoxProjects").SelectedIndex = 1;
+                    });
+                    f.Get<ToolStripButton>("toolStripButtonSettingCopy").PerformClick();
+                    Assert.Equal(2L, db.Scalar("SELECT COUNT(*) FROM ProjectSetting"));
                     Ui.Answer<FormSettings>(s => { TreeView t = s.Get<TreeView>("treeViewSettings"); t.SelectedNode = t.Node("Region: Bavaria"); });
                     f.Get<ToolStripButton>("toolStripButtonSettingCopy").PerformClick();
                     Assert.Equal("Bavaria", db.Scalar("SELECT Value FROM ProjectSetting WHERE ProjectID = 2 AND SettingID = 2"));
+                    // What was selected in Alpha is not selected in Beta: Remove takes nothing.
+                    f.Get<ToolStripButton>("toolStripButtonSettingRemove").PerformClick();
+                    Assert.Equal(3L, db.Scalar("SELECT COUNT(*) FROM ProjectSetting"));
 
                     tree.SelectedNode = tree.Node("Region: Bavaria");
                     f.Get<ToolStripButton>("toolStripButtonSettingRemove").PerformClick();
                     Assert.Empty(tree.Nodes);
-                    Assert.Equal(1L, db.Scalar("SELECT COUNT(*) FROM ProjectSetting"));
+                    Assert.Equal(2L, db.Scalar("SELECT COUNT(*) FROM ProjectSetting"));
                 }
             }
         }
