@@ -1,6 +1,7 @@
 using DiversityWorkbench;
 using Microsoft.Data.SqlClient;
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
 using System.Drawing;
@@ -23,10 +24,39 @@ namespace DiversityProjects
             this.InitReferences();
             this.InitDescriptors();
             this.InitArchive();
+            this.FollowCurrentRow(this.projectReferenceBindingSource, this.listBoxReference, this.listBoxReference_SelectedIndexChanged);
+            this.FollowCurrentRow(this.projectDescriptorBindingSource, this.listBoxDescriptor, this.listBoxDescriptor_SelectedIndexChanged);
+            this.FollowCurrentRow(this.projectIdentifierBindingSource, this.listBoxID, this.listBoxID_SelectedIndexChanged);
+            this.FollowCurrentRow(this.projectResourceBindingSource, this.listBoxResources, this.listBoxResources_SelectedIndexChanged);
             if (Properties.Settings.Default.ClearErrorlogAtProgramStart)
                 ExceptionHandling.ClearErrorLog();
             this.ShowErrorLogChoice();
             DiversityWorkbench.Database.ConnectionString = Properties.Settings.Default.DiversityProjects_TestConnectionString;
+        }
+
+        /// <summary>
+        /// Shows the details of a list's current row on every change of the list: Mono raises no SelectedIndexChanged
+        /// when a list becomes empty and leaves the last row's text in the bound controls, which are emptied then,
+        /// and it highlights no row of a refilled list.
+        /// </summary>
+        private void FollowCurrentRow(BindingSource Source, ListBox List, EventHandler Show)
+        {
+            Source.ListChanged += (s, e) =>
+            {
+                if (Source.Current == null)
+                    foreach (Control c in this.BoundControls(this, Source)) c.Text = "";
+                List.SelectedIndex = Source.Position;
+                Show(s, e);
+            };
+        }
+
+        private IEnumerable<Control> BoundControls(Control Parent, BindingSource Source)
+        {
+            foreach (Control c in Parent.Controls)
+            {
+                if (c.DataBindings.Cast<Binding>().Any(b => b.DataSource == Source)) yield return c;
+                foreach (Control d in this.BoundControls(c, Source)) yield return d;
+            }
         }
 
         protected override void Dispose(bool disposing)
@@ -931,6 +961,7 @@ namespace DiversityProjects
                 this.projectIdentifierTypeTableAdapter.Fill(this.dataSetDiversityProjects.ProjectIdentifierType);
                 new DataSetDiversityProjectsTableAdapters.ProjectReferenceType_EnumTableAdapter().Fill(this.dataSetDiversityProjects.ProjectReferenceType_Enum);
                 this.projectTableAdapter.Fill(this.dataSetDiversityProjects.Project);
+                this.listBoxProjects.SelectedIndex = this.projectBindingSource.Position; // Mono highlights no row of a filled list
                 this.updateToolStripMenuItem.Visible = false;
             }
             catch (DbException ex)
@@ -1134,6 +1165,10 @@ namespace DiversityProjects
         {
             foreach (DiversityWorkbench.UserControls.UserControlModuleRelatedEntry u in new[] { this.userControlModuleRelatedEntryDescriptorGazetteer, this.userControlModuleRelatedEntryDescriptorTerm, this.userControlModuleRelatedEntryDescriptorTaxon })
                 u.BindToSource(this.projectDescriptorBindingSource, "Content", "ContentURI");
+            // Mono refreshes no other box bound to the same column when one writes into the row, and ending
+            // the edit reads them all back: once the user's text is stored, every box shows it.
+            foreach (Control c in this.BoundControls(this, this.projectDescriptorBindingSource))
+                c.Validated += (s, e) => this.projectDescriptorBindingSource.ResetBindings(false);
             this.ShowDescriptorModule();
         }
 
@@ -1184,6 +1219,7 @@ namespace DiversityProjects
             if (f.ShowDialog() != DialogResult.OK) return;
             r[Column] = f.String;
             Source.EndEdit();
+            Source.ResetBindings(false); // Mono does not refresh the bound box, which would write the old text back
             Adapter.Update(r.Row.Table);
         }
 
@@ -1206,7 +1242,8 @@ namespace DiversityProjects
         private void comboBoxDescriptorElement_SelectedIndexChanged(object sender, EventArgs e)
         {
             DataRowView r = this.projectDescriptorBindingSource.Current as DataRowView;
-            if (r != null && this.comboBoxDescriptorElement.SelectedValue != null && !r["ElementID"].Equals(this.comboBoxDescriptorElement.SelectedValue))
+            // Mono moves the index by itself (a new row, a changed type list): only the user's pick changes the type
+            if (r != null && this.comboBoxDescriptorElement.Focused && this.comboBoxDescriptorElement.SelectedValue != null && !r["ElementID"].Equals(this.comboBoxDescriptorElement.SelectedValue))
                 r["ElementID"] = this.comboBoxDescriptorElement.SelectedValue;
             this.ShowDescriptorModule();
         }
@@ -1218,6 +1255,9 @@ namespace DiversityProjects
         {
             DataRowView r = this.projectDescriptorBindingSource.Current as DataRowView;
             DataRow el = r == null ? null : this.dataSetDiversityProjects.ProjectDescriptorElement.Rows.Find(r["ElementID"]);
+            // the combo shows the descriptor's type, none without one, as ending the edit reads it back into the row
+            if (!this.comboBoxDescriptorElement.Focused)
+                this.comboBoxDescriptorElement.SelectedIndex = el == null ? -1 : this.projectDescriptorElementBindingSource.Find("ElementID", el["ElementID"]);
             string sModule = el == null ? "" : el["Module"].ToString();
             this.userControlModuleRelatedEntryDescriptorGazetteer.Visible = sModule == "DiversityGazetteer";
             this.userControlModuleRelatedEntryDescriptorTerm.Visible = sModule == "DiversityScientificTerms";
@@ -1227,6 +1267,7 @@ namespace DiversityProjects
         private void buttonDescriptorTypes_Click(object sender, EventArgs e)
         {
             new DiversityProjects.Forms.FormTypeTable("Descriptor types", this.dataSetDiversityProjects.ProjectDescriptorElement, this.projectDescriptorElementTableAdapter).ShowDialog();
+            this.projectDescriptorBindingSource.ResetBindings(false); // the type combo shows the row's type again
         }
 
         /// <summary>
@@ -1268,6 +1309,7 @@ namespace DiversityProjects
         private void buttonIDtypes_Click(object sender, EventArgs e)
         {
             new DiversityProjects.Forms.FormTypeTable("Identifier types", this.dataSetDiversityProjects.ProjectIdentifierType, this.projectIdentifierTypeTableAdapter).ShowDialog();
+            this.projectIdentifierBindingSource.ResetBindings(false); // the type combo shows the row's type again
         }
 
         #endregion
@@ -1487,9 +1529,10 @@ namespace DiversityProjects
             Uri uri;
             if (Uri.TryCreate(sPath, UriKind.Absolute, out uri) && uri.IsFile)
                 sPath = uri.LocalPath;
-            this.pictureBoxResource.Image = new[] { ".png", ".jpg", ".jpeg", ".gif", ".bmp", ".tif", ".tiff" }.Contains(Path.GetExtension(sPath).ToLowerInvariant()) && File.Exists(sPath)
-                ? Image.FromStream(new MemoryStream(File.ReadAllBytes(sPath)))
-                : null;
+            this.pictureBoxResource.Image = null;
+            if (new[] { ".png", ".jpg", ".jpeg", ".gif", ".bmp", ".tif", ".tiff" }.Contains(Path.GetExtension(sPath).ToLowerInvariant()) && File.Exists(sPath))
+                try { this.pictureBoxResource.Image = Image.FromStream(new MemoryStream(File.ReadAllBytes(sPath))); }
+                catch (ArgumentException) { } // a file that is not an image shows no picture
         }
 
         private void buttonResourceOpen_Click(object sender, EventArgs e)

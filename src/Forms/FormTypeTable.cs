@@ -2,6 +2,7 @@ using DiversityProjects.DataSetDiversityProjectsTableAdapters;
 using DiversityWorkbench.UserControls;
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace DiversityProjects.Forms
@@ -11,7 +12,7 @@ namespace DiversityProjects.Forms
     /// </summary>
     public class FormTypeTable : Form
     {
-        private readonly DataGridView dataGridView = new DataGridView { Dock = DockStyle.Fill };
+        private readonly DataGridView dataGridView = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = false };
         private readonly DataTable _Table;
         private readonly TableAdapter _Adapter;
 
@@ -24,6 +25,10 @@ namespace DiversityProjects.Forms
             this.StartPosition = FormStartPosition.CenterParent;
             this.dataGridView.DataSource = Table;
             this.Controls.Add(this.dataGridView);
+            // Mono's grid drops a row typed into its own new row: Add gives it a row to type into
+            Button add = new Button { Text = "Add", Dock = DockStyle.Top };
+            add.Click += (s, e) => this.BindingContext[this._Table].AddNew();
+            this.Controls.Add(add);
             this.Controls.Add(new UserControlDialogPanel { Dock = DockStyle.Bottom });
             this.FormClosing += this.FormTypeTable_FormClosing;
         }
@@ -31,7 +36,10 @@ namespace DiversityProjects.Forms
         private void FormTypeTable_FormClosing(object sender, FormClosingEventArgs e)
         {
             this.dataGridView.EndEdit();
-            this.BindingContext[this._Table].EndCurrentEdit();
+            // rows added with Add stay in edit while the grid moves on; a row that the table refuses (a type without a name) is dropped
+            foreach (DataRowView r in this._Table.DefaultView.Cast<DataRowView>().ToList())
+                try { if (this.DialogResult == DialogResult.OK) r.EndEdit(); else r.CancelEdit(); }
+                catch (DataException) { r.CancelEdit(); }
             if (this.DialogResult == DialogResult.OK)
                 this._Adapter.Update(this._Table);
             else

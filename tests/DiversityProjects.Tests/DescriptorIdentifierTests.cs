@@ -28,10 +28,14 @@ namespace DiversityProjects.Tests
                 Ui.AnswerText("Oak forest");
                 f.Get<ToolStripButton>("toolStripButtonDescriptorAdd").PerformClick();
                 Assert.Equal("Oak forest", ((DataRowView)descriptors.Current)["Content"]);
+                Assert.Equal(System.DBNull.Value, ((DataRowView)descriptors.Current)["ElementID"]);
                 Assert.True(f.Get<SplitContainer>("splitContainerDescriptor").Panel2.Enabled);
                 f.Get<ToolStripButton>("toolStripButtonDescriptorDelete").PerformClick();
                 Assert.Equal(0L, db.Scalar("SELECT COUNT(*) FROM ProjectDescriptor WHERE Content = 'Oak forest'"));
                 Assert.Equal(2L, db.Scalar("SELECT COUNT(*) FROM ProjectDescriptor"));
+                f.Get<ToolStripButton>("toolStripButtonDescriptorDelete").PerformClick();
+                f.Get<ToolStripButton>("toolStripButtonDescriptorDelete").PerformClick();
+                Assert.False(f.Get<SplitContainer>("splitContainerDescriptor").Panel2.Enabled);
             }
         }
 
@@ -45,7 +49,9 @@ namespace DiversityProjects.Tests
                 Control taxon = f.Get<Control>("userControlModuleRelatedEntryDescriptorTaxon");
                 Assert.True(gazetteer.Visible);
                 Assert.False(taxon.Visible);
-                f.Get<ComboBox>("comboBoxDescriptorElement").SelectedValue = 4;
+                ComboBox element = f.Get<ComboBox>("comboBoxDescriptorElement");
+                element.Focus(); // the user picks the type
+                element.SelectedValue = 4;
                 Assert.True(taxon.Visible);
                 Assert.False(gazetteer.Visible);
                 f.Get<ListBox>("listBoxDescriptor").SelectedIndex = 1;
@@ -64,6 +70,15 @@ namespace DiversityProjects.Tests
                 f.Get<Button>("buttonDescriptorTypes").PerformClick();
                 Assert.Equal(1L, db.Scalar("SELECT COUNT(*) FROM ProjectDescriptorElement WHERE DisplayText = 'Habitat'"));
                 Assert.Contains("Habitat", element.Items.Cast<DataRowView>().Select(r => r["DisplayText"]));
+                Assert.Equal("Region", element.Text);
+
+                // typed into the content box, which the gazetteer control shows too, and kept on closing
+                TextBox content = f.Get<TextBox>("textBoxDescriptorContent");
+                content.Focus();
+                content.Text = "Upper Bavaria";
+                f.Get<ListBox>("listBoxDescriptor").Focus();
+                f.Close();
+                Assert.Equal(1L, db.Scalar("SELECT COUNT(*) FROM ProjectDescriptor WHERE Content = 'Upper Bavaria' AND ElementID = 2"));
             }
         }
 
@@ -111,6 +126,8 @@ namespace DiversityProjects.Tests
                 f.Get<ListBox>("listBoxID").SelectedIndex = 1;
                 Ui.AnswerText("http://b");
                 f.Get<Button>("buttonIDgetURL").PerformClick();
+                Assert.Equal("http://b", f.Get<TextBox>("textBoxIDurl").Text);
+                f.Close();
                 Assert.Equal("http://b", db.Scalar("SELECT URL FROM ProjectIdentifier WHERE Identifier = '10.1/b'"));
             }
         }
@@ -122,7 +139,15 @@ namespace DiversityProjects.Tests
             using (FormDiversityProjects f = Ui.OpenMainWindow("tabPageID"))
             {
                 f.Get<ListBox>("listBoxID").SelectedIndex = 1;
-                Ui.Answer<DiversityProjects.Forms.FormTypeTable>(t => ((DataTable)t.Controls.OfType<DataGridView>().First().DataSource).Rows.Add("ARK"));
+                Ui.Answer<DiversityProjects.Forms.FormTypeTable>(t =>
+                {
+                    DataGridView g = t.Controls.OfType<DataGridView>().First();
+                    t.Controls.OfType<Button>().First(b => b.Text == "Add").PerformClick();
+                    g.CurrentCell = g.Rows[g.Rows.Count - 1].Cells[0];
+                    g.BeginEdit(true);
+                    g.EditingControl.Text = "ARK";
+                    g.EndEdit();
+                });
                 f.Get<Button>("buttonIDtypes").PerformClick();
                 Assert.Equal(1L, db.Scalar("SELECT COUNT(*) FROM ProjectIdentifierType WHERE Type = 'ARK'"));
                 Assert.Contains("ARK", f.Get<ComboBox>("comboBoxIDtype").Items.Cast<DataRowView>().Select(r => r["Type"]));

@@ -10,7 +10,7 @@ namespace DiversityProjects.Tests
         private static TestDatabase Database()
         {
             TestDatabase db = new TestDatabase();
-            db.Execute(@"INSERT INTO Project (ProjectID, Project) VALUES (1, 'Alpha'), (2, 'Beta');
+            db.Execute(@"INSERT INTO Project (ProjectID, Project) VALUES (1, 'Alpha'), (2, 'Beta'), (3, 'Gamma');
                 INSERT INTO ProjectReference (ProjectID, ReferenceTitle, URI, ReferenceType) VALUES (1, 'Flora', 'http://flora', 'Book'), (1, 'Fauna', 'http://fauna', 'Website'), (2, 'Other', NULL, NULL);");
             return db;
         }
@@ -53,6 +53,12 @@ namespace DiversityProjects.Tests
                 list.SelectedIndex = 1;
                 Assert.Equal("http://fauna", f.Get<TextBox>("textBoxReferenceUri").Text);
                 Assert.False(pattern.Visible);
+
+                list.SelectedIndex = 0;
+                f.Get<BindingSource>("projectBindingSource").Position = 2;
+                Assert.False(pattern.Visible);
+                Assert.False(f.Get<TableLayoutPanel>("tableLayoutPanelReference").Enabled);
+                Assert.Equal("", f.Get<TextBox>("textBoxReferenceUri").Text);
             }
         }
 
@@ -115,6 +121,8 @@ namespace DiversityProjects.Tests
                     t.Text = "http://flora.example";
                 });
                 f.Get<Button>("buttonReferenceUri").PerformClick();
+                Assert.Equal("http://flora.example", f.Get<TextBox>("textBoxReferenceUri").Text);
+                f.Close();
                 Assert.Equal("http://flora.example", db.Scalar("SELECT URI FROM ProjectReference WHERE ReferenceTitle = 'Flora'"));
             }
         }

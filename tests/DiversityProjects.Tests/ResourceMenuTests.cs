@@ -26,7 +26,11 @@ namespace DiversityProjects.Tests
         {
             string png = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".png");
             new Bitmap(4, 3).Save(png, System.Drawing.Imaging.ImageFormat.Png);
+            string jpg = Path.ChangeExtension(png, ".jpg");
+            File.WriteAllText(jpg, "<html></html>");
             using (TestDatabase db = Database(png))
+            {
+            db.Execute("INSERT INTO ProjectResource (ProjectID, URI) VALUES (1, '" + jpg + "'); INSERT INTO Project (ProjectID, Project) VALUES (2, 'Beta');");
             using (FormDiversityProjects f = Ui.OpenMainWindow("tabPageResources"))
             {
                 ListBox list = f.Get<ListBox>("listBoxResources");
@@ -37,8 +41,18 @@ namespace DiversityProjects.Tests
                 list.SelectedIndex = 1;
                 Assert.Equal("http://example.org/site", f.Get<TextBox>("textBoxResourceUri").Text);
                 Assert.Null(f.Get<PictureBox>("pictureBoxResource").Image);
+                list.SelectedIndex = 0;
+                list.SelectedIndex = 2;
+                Assert.Null(f.Get<PictureBox>("pictureBoxResource").Image);
+
+                list.SelectedIndex = 0;
+                f.Get<BindingSource>("projectBindingSource").Position = 1;
+                Assert.Equal("", f.Get<TextBox>("textBoxResourceUri").Text);
+                Assert.Null(f.Get<PictureBox>("pictureBoxResource").Image);
+            }
             }
             File.Delete(png);
+            File.Delete(jpg);
         }
 
         [Fact]
@@ -63,6 +77,8 @@ namespace DiversityProjects.Tests
             {
                 Ui.AnswerText("https://creativecommons.org/licenses/by/4.0/");
                 f.Get<Button>("buttonResourceLicense").PerformClick();
+                Assert.Equal("https://creativecommons.org/licenses/by/4.0/", f.Get<TextBox>("textBoxResourceLicense").Text);
+                f.Close();
                 Assert.Equal("https://creativecommons.org/licenses/by/4.0/", db.Scalar("SELECT SpecificLicenseURI FROM ProjectResource WHERE DisplayText = 'Photo'"));
             }
         }
