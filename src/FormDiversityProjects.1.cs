@@ -165,6 +165,7 @@ namespace DiversityProjects
             this.menuStripMain = new System.Windows.Forms.MenuStrip();
             this.metadataToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.openFileDialog = new System.Windows.Forms.OpenFileDialog();
+            this.folderBrowserDialog = new System.Windows.Forms.FolderBrowserDialog();
             this.pictureBoxArchiveDataWithholdingReason = new System.Windows.Forms.PictureBox();
             this.pictureBoxArchivePublished = new System.Windows.Forms.PictureBox();
             this.pictureBoxCopyrightHolder = new System.Windows.Forms.PictureBox();
@@ -788,6 +789,7 @@ namespace DiversityProjects
         private System.Windows.Forms.MenuStrip menuStripMain;
         private System.Windows.Forms.ToolStripMenuItem metadataToolStripMenuItem;
         private System.Windows.Forms.OpenFileDialog openFileDialog;
+        private System.Windows.Forms.FolderBrowserDialog folderBrowserDialog;
         private System.Windows.Forms.PictureBox pictureBoxArchiveDataWithholdingReason;
         private System.Windows.Forms.PictureBox pictureBoxArchivePublished;
         private System.Windows.Forms.PictureBox pictureBoxCopyrightHolder;
@@ -1322,11 +1324,21 @@ namespace DiversityProjects
             this.comboBoxArchiveFormat.DataSource = ValueList("BagIt", "OCFL", "TAR", "ZIP");
             this.comboBoxArchiveMimeType.DisplayMember = this.comboBoxArchiveMimeType.ValueMember = "Value";
             this.comboBoxArchiveMimeType.DataSource = ValueList("application/gzip", "application/x-tar", "application/zip", "application/octet-stream");
+            // a list that shows no item (the stored value is not in it) keeps the stored value
+            foreach (ComboBox c in new[] { this.comboBoxArchiveFormat, this.comboBoxArchiveMimeType })
+            {
+                Binding b = c.DataBindings["SelectedValue"];
+                b.Parse += (s, e) => { if (c.SelectedIndex < 0) e.Value = ((DataRowView)this.projectArchiveBindingSource.Current)[b.BindingMemberInfo.BindingField]; };
+            }
             // Mono's bindings cast an empty value to the control's type: an empty Published is unchecked,
             // an empty date the earliest one, which the custom format "--" shows as empty.
             this.checkBoxArchivePublished.DataBindings["Checked"].NullValue = false;
-            this.dateTimePickerArchiveTransferDate.DataBindings["Value"].NullValue = DateTimePicker.MinimumDateTime;
-            this.dateTimePickerArchivePublicationDate.DataBindings["Value"].NullValue = DateTimePicker.MinimumDateTime;
+            foreach (DateTimePicker p in new[] { this.dateTimePickerArchiveTransferDate, this.dateTimePickerArchivePublicationDate })
+            {
+                p.DataBindings["Value"].NullValue = DateTimePicker.MinimumDateTime;
+                // Mono writes the empty value back as a date: it stays empty
+                p.DataBindings["Value"].Parse += (s, e) => { if (DateTimePicker.MinimumDateTime.Equals(e.Value)) e.Value = DBNull.Value; };
+            }
         }
 
         private static DataTable ValueList(params string[] Values)
@@ -1344,6 +1356,7 @@ namespace DiversityProjects
         /// </summary>
         private void BuildArchiveTree()
         {
+            this.treeViewArchive.SelectedNode = null; // Mono's Clear keeps a nested selected node
             this.treeViewArchive.Nodes.Clear();
             DataTable t = this.dataSetDiversityProjects.ProjectArchive;
             foreach (DataRow r in t.Select("", "ID"))
@@ -1353,6 +1366,13 @@ namespace DiversityProjects
             this.tableLayoutPanelArchive.Enabled = false;
             this.projectArchiveIdentifierBindingSource.Filter = "ArchiveID IS NULL";
             this.ShowArchiveState();
+        }
+
+        private static void OfferValue(ComboBox Box, object Value)
+        {
+            DataTable dt = (DataTable)Box.DataSource;
+            if (Value != DBNull.Value && !dt.Rows.Cast<DataRow>().Any(r => r["Value"].Equals(Value)))
+                dt.Rows.Add(Value);
         }
 
         private void AddArchiveNode(TreeNodeCollection Nodes, DataRow Archive)
@@ -1365,14 +1385,19 @@ namespace DiversityProjects
 
         private void SaveArchive()
         {
+            // a toolstrip click takes no focus, so the box typed into last has not pushed its text
+            foreach (Control c in this.BoundControls(this, this.projectArchiveBindingSource).Where(c => c.Focused))
+                foreach (Binding b in c.DataBindings) b.WriteValue();
             this.projectArchiveBindingSource.EndEdit();
             this.projectArchiveTableAdapter.Update(this.dataSetDiversityProjects.ProjectArchive);
             this.projectArchiveIdentifierTableAdapter.Update(this.dataSetDiversityProjects.ProjectArchiveIdentifier);
+            this.projectArchiveBindingSource.ResetBindings(false); // Mono refreshes no bound control when code writes into the row
         }
 
         private void toolStripButtonArchiveAdd_Click(object sender, EventArgs e)
         {
             if (this.ProjectID == null) return;
+            this.SaveArchive(); // the toolstrip takes no focus: the text typed last is not yet in the row
             DataRow r = this.dataSetDiversityProjects.ProjectArchive.NewRow();
             r["ProjectID"] = this.ProjectID;
             if (this.treeViewArchive.SelectedNode != null)
@@ -1400,6 +1425,10 @@ namespace DiversityProjects
         private void treeViewArchive_AfterSelect(object sender, TreeViewEventArgs e)
         {
             this.projectArchiveBindingSource.Position = this.projectArchiveBindingSource.Find("ID", e.Node.Tag);
+            // a stored format or mime type outside the short lists is offered too, so that showing it keeps it
+            OfferValue(this.comboBoxArchiveFormat, this.CurrentArchive["Format"]);
+            OfferValue(this.comboBoxArchiveMimeType, this.CurrentArchive["MimeType"]);
+            this.projectArchiveBindingSource.ResetBindings(false);
             this.projectArchiveIdentifierBindingSource.Filter = "ArchiveID = " + e.Node.Tag;
             this.tableLayoutPanelArchive.Enabled = true;
             this.ShowArchiveState();
@@ -1433,14 +1462,13 @@ namespace DiversityProjects
         }
 
         /// <summary>
-        /// A folder or file outside: the path need not name an existing file.
+        /// A folder outside; a file is typed into the box.
         /// </summary>
         private void buttonArchiveExternalStorageLocation_Click(object sender, EventArgs e)
         {
             DataRowView r = this.CurrentArchive;
-            this.openFileDialog.CheckFileExists = false;
-            if (r == null || this.openFileDialog.ShowDialog() != DialogResult.OK) return;
-            r["ExternalStorageLocation"] = this.openFileDialog.FileName;
+            if (r == null || this.folderBrowserDialog.ShowDialog() != DialogResult.OK) return;
+            r["ExternalStorageLocation"] = this.folderBrowserDialog.SelectedPath;
             this.SaveArchive();
         }
 
@@ -1468,7 +1496,7 @@ namespace DiversityProjects
         private void SetArchiveDate(string Column, DateTime Date)
         {
             DataRowView r = this.CurrentArchive;
-            if (r == null) return;
+            if (r == null || Date == DateTimePicker.MinimumDateTime) return; // the empty date, not a pick
             r[Column] = Date;
             this.SaveArchive();
             this.ShowArchiveState();

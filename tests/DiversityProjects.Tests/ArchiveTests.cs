@@ -33,7 +33,12 @@ namespace DiversityProjects.Tests
             using (FormDiversityProjects f = OpenArchive(out TreeView tree))
             {
                 Assert.False(f.Get<TableLayoutPanel>("tableLayoutPanelArchive").Enabled && tree.SelectedNode == null);
+                // typed, then the toolstrip clicked at once: it takes no focus
+                TextBox notes = f.Get<TextBox>("textBoxArchiveNotes");
+                notes.Focus();
+                notes.Text = "full export";
                 f.Get<ToolStripButton>("toolStripButtonArchiveAdd").PerformClick();
+                Assert.Equal("full export", db.Scalar("SELECT Notes FROM ProjectArchive WHERE ID = 1"));
                 Assert.Equal("Archive 2", tree.Nodes[0].Nodes[0].Text);
                 Assert.Equal("IsPartOf", db.Scalar("SELECT ParentRelationType FROM ProjectArchive WHERE ID = 2 AND ParentArchiveID = 1"));
                 Assert.True(f.Get<TableLayoutPanel>("tableLayoutPanelArchive").Enabled);
@@ -42,6 +47,9 @@ namespace DiversityProjects.Tests
                 f.Get<DataSetDiversityProjectsTableAdapters.ProjectArchiveIdentifierTableAdapter>("projectArchiveIdentifierTableAdapter").Fill(f.Get<DataSetDiversityProjects>("dataSetDiversityProjects").ProjectArchiveIdentifier, 1);
                 f.Get<ToolStripButton>("toolStripButtonArchiveDelete").PerformClick();
                 Assert.Empty(tree.Nodes[0].Nodes);
+                Assert.Null(tree.SelectedNode);
+                f.Get<ToolStripButton>("toolStripButtonArchiveDelete").PerformClick();
+                Assert.Equal(1L, db.Scalar("SELECT COUNT(*) FROM ProjectArchive"));
                 Assert.Equal(0L, db.Scalar("SELECT COUNT(*) FROM ProjectArchive WHERE ID = 2"));
                 Assert.Equal(0L, db.Scalar("SELECT COUNT(*) FROM ProjectArchiveIdentifier"));
             }
@@ -63,12 +71,14 @@ namespace DiversityProjects.Tests
                 Assert.Equal(3L, db.Scalar("SELECT FileSize FROM ProjectArchive"));
                 Assert.Equal("ddaf35a193617abacc417349ae20413112e6fa4e89a97ea20a9eeee64b55d39a2192992a274fc1a836ba3c23a3feebbd454d4423643ce80e2a9ac94fa54ca49f",
                     db.Scalar("SELECT FileSHA512Hash FROM ProjectArchive"));
+                Assert.Equal(file, f.Get<TextBox>("textBoxArchiveStorageLocation").Text);
 
-                string external = Path.Combine(dir, "copy.zip");
-                File.WriteAllText(external, "");
-                Ui.AnswerFile(external, f.Get<OpenFileDialog>("openFileDialog"));
+                f.Get<FolderBrowserDialog>("folderBrowserDialog").SelectedPath = dir;
+                Ui.Answer<Form>(null);
                 f.Get<Button>("buttonArchiveExternalStorageLocation").PerformClick();
-                Assert.Equal(external, db.Scalar("SELECT ExternalStorageLocation FROM ProjectArchive"));
+                f.Close();
+                Assert.Equal(dir, db.Scalar("SELECT ExternalStorageLocation FROM ProjectArchive"));
+                Assert.Equal(file, db.Scalar("SELECT StorageLocation FROM ProjectArchive"));
             }
             // The folder stays: Mono's file dialog opens the next time in the folder it used last.
         }
@@ -80,13 +90,18 @@ namespace DiversityProjects.Tests
             using (FormDiversityProjects f = OpenArchive(out TreeView tree))
             {
                 Assert.False(f.Get<PictureBox>("pictureBoxArchivePublished").Visible);
+                // looking into an empty date and closing its calendar without a pick leaves it empty
+                DateTimePicker transfer = f.Get<DateTimePicker>("dateTimePickerArchiveTransferDate");
+                transfer.Focus();
+                f.Get<TextBox>("textBoxArchiveNotes").Focus();
+                f.Call("dateTimePickerArchiveTransferDate_CloseUp");
                 f.Get<CheckBox>("checkBoxArchivePublished").Checked = true;
                 f.Call("checkBoxArchivePublished_Click");
                 Assert.True(f.Get<PictureBox>("pictureBoxArchivePublished").Visible);
                 Assert.Equal(1L, db.Scalar("SELECT Published FROM ProjectArchive"));
                 Assert.Equal(DateTime.Today, DateTime.Parse((string)db.Scalar("SELECT PublicationDate FROM ProjectArchive")));
-
-                DateTimePicker transfer = f.Get<DateTimePicker>("dateTimePickerArchiveTransferDate");
+                Assert.Equal(DateTime.Today, f.Get<DateTimePicker>("dateTimePickerArchivePublicationDate").Value);
+                Assert.Equal(DBNull.Value, db.Scalar("SELECT TransferDate FROM ProjectArchive"));
                 Assert.Equal("--", transfer.CustomFormat);
                 transfer.Value = new DateTime(2026, 3, 1);
                 f.Call("dateTimePickerArchiveTransferDate_CloseUp");
@@ -115,6 +130,8 @@ namespace DiversityProjects.Tests
         {
             string log = Ui.BrowserLog();
             using (TestDatabase db = Database())
+            {
+            db.Execute("UPDATE ProjectArchive SET Format = 'tar.gz'");
             using (FormDiversityProjects f = OpenArchive(out TreeView tree))
             {
                 Assert.Contains("ZIP", f.Get<ComboBox>("comboBoxArchiveFormat").Items.Cast<DataRowView>().Select(r => r["Value"]));
@@ -122,6 +139,12 @@ namespace DiversityProjects.Tests
                 f.Call("linkLabelArchiveFormat_LinkClicked");
                 f.Call("linkLabelArchiveMimeType_LinkClicked");
                 Assert.Equal(2, Ui.OpenedUrls(log, 2).Count(u => u.StartsWith("https://")));
+
+                // a stored format outside the list is shown and kept
+                Assert.Equal("tar.gz", f.Get<ComboBox>("comboBoxArchiveFormat").Text);
+                f.Close();
+                Assert.Equal("tar.gz", db.Scalar("SELECT Format FROM ProjectArchive"));
+            }
             }
         }
 
