@@ -83,7 +83,7 @@ namespace DiversityWorkbench
             dt.Columns.Add("Feedback");
             string[] lines = File.Exists(FeedbackFile) ? File.ReadAllLines(FeedbackFile) : new string[0];
             for (int i = 0; i < lines.Length; i++)
-                dt.Rows.Add(new object[] { i }.Concat(lines[i].Split('\t')).ToArray());
+                dt.Rows.Add(new object[] { i }.Concat(lines[i].Split(new[] { '\t' }, 3)).ToArray()); // the feedback may hold tabs
             return dt;
         }
 

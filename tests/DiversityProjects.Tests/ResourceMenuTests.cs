@@ -109,9 +109,9 @@ namespace DiversityProjects.Tests
             using (TestDatabase db = Database())
             using (FormDiversityProjects f = Ui.OpenMainWindow())
             {
-                Ui.AnswerText("The tree is slow");
+                Ui.AnswerText("The tree is slow\tand flickers");
                 f.Call("feedbackToolStripMenuItem_Click");
-                Assert.EndsWith("\tThe tree is slow", File.ReadAllText(Feedback.FeedbackFile).TrimEnd());
+                Assert.EndsWith("\tThe tree is slow\tand flickers", File.ReadAllText(Feedback.FeedbackFile).TrimEnd());
 
                 int rows = 0;
                 Ui.Answer<FormHistory>(h => rows = ((DataTable)Ui.All(h).OfType<DataGridView>().First().DataSource).Rows.Count);
