@@ -133,31 +133,29 @@ namespace DiversityProjects
         /// </summary>
         private bool MarkTreeNode(int SettingID, TreeNode N)
         {
+            DataRow R = (DataRow)N.Tag;
+            if (!R["SettingID"].Equals(DBNull.Value)
+                && R["SettingID"].ToString() == SettingID.ToString())
             {
-                DataRow R = (DataRow)N.Tag;
-                if (!R["SettingID"].Equals(DBNull.Value)
-                    && R["SettingID"].ToString() == SettingID.ToString())
+                N.EnsureVisible();
+                this.treeViewSettings.SelectedNode = N;
+                return true;
+            }
+            else
+            {
+                foreach (TreeNode n in N.Nodes)
                 {
-                    N.EnsureVisible();
-                    this.treeViewSettings.SelectedNode = N;
-                    return true;
-                }
-                else
-                {
-                    foreach (TreeNode n in N.Nodes)
+                    DataRow RR = (DataRow)n.Tag;
+                    if (!RR["SettingID"].Equals(DBNull.Value)
+                        && RR["SettingID"].ToString() == SettingID.ToString())
                     {
-                        DataRow RR = (DataRow)n.Tag;
-                        if (!RR["SettingID"].Equals(DBNull.Value)
-                            && RR["SettingID"].ToString() == SettingID.ToString())
-                        {
-                            n.EnsureVisible();
-                            this.treeViewSettings.SelectedNode = n;
-                            return true;
-                        }
-                        else
-                        {
-                            if (this.MarkTreeNode(SettingID, n)) return true;
-                        }
+                        n.EnsureVisible();
+                        this.treeViewSettings.SelectedNode = n;
+                        return true;
+                    }
+                    else
+                    {
+                        if (this.MarkTreeNode(SettingID, n)) return true;
                     }
                 }
             }
